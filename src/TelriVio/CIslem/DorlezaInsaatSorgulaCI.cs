@@ -1,0 +1,312 @@
+using System;
+using System.Data;
+using TelriVio.Islem;
+using DorlezaDestek.WS;
+using DorlezaDestek.WS.Vt;
+using DorlezaDestek;
+using DorlezaDestek.Lib;
+using Kent.Common;
+
+namespace TelriVio.CIslem
+{
+    /// <summary>
+    /// Answers the building-type, usage-type and building-class lookups. Every method checks the
+    /// caller's credentials first, then reads one reference table and returns all of its rows.
+    /// </summary>
+    public class DorlezaInsaatSorgulaCI
+    {
+        /// <summary>
+        /// INSAATTURUSORGULA
+        /// </summary>
+        public insaatTuruSorgulamaCtype InsaatTuruSorgulaIslem(sorguParametreType sorgukriteri)
+        {
+            Kent hataKodu = new Kent();
+            hataKodu.hataKodu = 0;
+            insaatTuruSorgulamaCtype d = new insaatTuruSorgulamaCtype();
+
+            insaatTuruType[] insaatTur = new insaatTuruType[1];
+
+            islemSonucType islemSonuc = new islemSonucType();
+            Sonuc sonuc = new Sonuc();
+            // The municipality code is checked before the credentials, so a call with a wrong code
+            // and a wrong password returns code 2.
+            if (hataKodu.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            {
+                hataKodu.hataKodu = 2;
+                hataKodu.hataAciklama = "Belediye Kodu Hatalı";
+                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                d.belediyeKodu = sorgukriteri.belediyeKodu;
+                d.sonucKodu = islemSonuc.sonucKodu;
+                d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return d;
+            }
+            // A wrong user name and a wrong password both return code 1 with an empty description,
+            // so the caller cannot tell which one failed.
+            if (hataKodu.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            {
+                hataKodu.hataKodu = 1;
+                hataKodu.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                d.belediyeKodu = sorgukriteri.belediyeKodu;
+                d.sonucKodu = islemSonuc.sonucKodu;
+                d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return d;
+            }
+            if (hataKodu.belrerasifre != sorgukriteri.sifre)
+            {
+                hataKodu.hataKodu = 1;
+                hataKodu.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                d.belediyeKodu = sorgukriteri.belediyeKodu;
+                d.sonucKodu = islemSonuc.sonucKodu;
+                d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return d;
+            }
+            // Past this point every path falls through to the shared result block below. No early
+            // return happens inside the try block.
+            try
+            {
+                string sql = @"SELECT KODU,ADI,ASINMAGRUPKODU FROM SBTINSAATTURU ORDER BY KODU";
+
+                DataTable dt = null;
+
+                dt = VtIslem.ExecuteReader(sql);
+
+                // The array is sized from the row count, so a table with no rows gives an empty
+                // array and the loop is skipped.
+                insaatTur = new insaatTuruType[dt.Rows.Count];
+
+                int j = 0;
+                while (j < dt.Rows.Count)
+                {
+                    long id = ObjeDonustur.KentDbInt(dt.Rows[j]["KODU"]);
+                    string insaatTuruAdi = ObjeDonustur.KentDbString(dt.Rows[j]["ADI"]);
+
+                    // A negative code becomes 0, and a null name becomes a single space, so the
+                    // response never carries a negative code or a null name.
+                    if (id < 0) id = 0;
+                    if (insaatTuruAdi == null) insaatTuruAdi = " ";
+
+                    insaatTuruType insaat = new insaatTuruType();
+                    insaat.insaatTurKodu = id.ToString();
+                    insaat.insaatTurAdi = insaatTuruAdi.ToString();
+
+                    insaatTur[j] = insaat;
+
+                    j++;
+                }
+
+                // If j is still zero, the table had no rows, and the answer is code 3 rather than
+                // success with an empty list.
+                if (j == 0)
+                {
+                    hataKodu.hataKodu = 3; //kayıt bulunamadı
+                }
+            }
+            catch (Exception hata)
+            {
+                hataKodu.hataKodu = 4;
+                // The full exception text, not only its message, becomes the result description.
+                hataKodu.hataAciklama = Convert.ToString(hata);
+            }
+
+            islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+            d.belediyeKodu = sorgukriteri.belediyeKodu;
+            d.sonucKodu = islemSonuc.sonucKodu;
+            d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+
+            // The list is attached only on success. On codes 3 and 4 the list field is left unset,
+            // so callers must check the result code first.
+            if (hataKodu.hataKodu == 0) d.insaatTuruListesi = insaatTur;
+
+            return d;
+        }
+
+        /// <summary>
+        /// INSAATKULLANIMSEKLISORGULA
+        /// </summary>
+        public insaatKullanimSekliCtype InsaatKullanimSekliSorgula(sorguParametreType sorgukriteri)
+        {
+            Kent hataKodu = new Kent();
+            hataKodu.hataKodu = 0;
+            insaatKullanimSekliCtype d = new insaatKullanimSekliCtype();
+
+            insaatKullanimSekliType[] _insaat = new insaatKullanimSekliType[1];
+
+            islemSonucType islemSonuc = new islemSonucType();
+            Sonuc sonuc = new Sonuc();
+            if (hataKodu.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            {
+                hataKodu.hataKodu = 2;
+                hataKodu.hataAciklama = "Belediye Kodu Hatalı";
+                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                d.belediyeKodu = sorgukriteri.belediyeKodu;
+                d.sonucKodu = islemSonuc.sonucKodu;
+                d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return d;
+            }
+            if (hataKodu.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            {
+                hataKodu.hataKodu = 1;
+                hataKodu.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                d.belediyeKodu = sorgukriteri.belediyeKodu;
+                d.sonucKodu = islemSonuc.sonucKodu;
+                d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return d;
+            }
+            if (hataKodu.belrerasifre != sorgukriteri.sifre)
+            {
+                hataKodu.hataKodu = 1;
+                hataKodu.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                d.belediyeKodu = sorgukriteri.belediyeKodu;
+                d.sonucKodu = islemSonuc.sonucKodu;
+                d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return d;
+            }
+            try
+            {
+                string sql = @"SELECT KODU,ADI FROM SBTKULLANIMTURU ORDER BY KODU";
+
+                DataTable dt = null;
+
+                dt = VtIslem.ExecuteReader(sql);
+
+                _insaat = new insaatKullanimSekliType[dt.Rows.Count];
+
+                int j = 0;
+                while (j < dt.Rows.Count)
+                {
+                    long id = ObjeDonustur.KentDbInt(dt.Rows[j]["KODU"]);
+                    string insaatAdi = ObjeDonustur.KentDbString(dt.Rows[j]["ADI"]);
+
+                    // Same clamping as the other lookups: a negative code becomes 0 and a null
+                    // name becomes a single space.
+                    if (id < 0) id = 0;
+                    if (insaatAdi == null) insaatAdi = " ";
+
+                    insaatKullanimSekliType insaat = new insaatKullanimSekliType();
+                    insaat.insaatKullanimSekliKodu = id.ToString();
+                    insaat.insaatKullanimSekliAdi = insaatAdi.ToString();
+
+                    _insaat[j] = insaat;
+
+                    j++;
+                }
+
+                if (j == 0)
+                {
+                    hataKodu.hataKodu = 3; //kayıt bulunamadı
+                }
+            }
+            catch (Exception hata)
+            {
+                hataKodu.hataKodu = 4;
+                hataKodu.hataAciklama = Convert.ToString(hata);
+            }
+
+            islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+            d.belediyeKodu = sorgukriteri.belediyeKodu;
+            d.sonucKodu = islemSonuc.sonucKodu;
+            d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+
+            if (hataKodu.hataKodu == 0) d.insaatKullanimSekliListesi = _insaat;
+
+            return d;
+        }
+
+        /// <summary>
+        /// INSAATSINIFISORGULA
+        /// </summary>
+        public insaatSinifiSorgulamaCtype InsaatSinifiSorgula(sorguParametreType sorgukriteri)
+        {
+            Kent hataKodu = new Kent();
+            hataKodu.hataKodu = 0;
+            insaatSinifiSorgulamaCtype d = new insaatSinifiSorgulamaCtype();
+
+            insaatSinifiType[] insaatSinif = new insaatSinifiType[1];
+
+            islemSonucType islemSonuc = new islemSonucType();
+            Sonuc sonuc = new Sonuc();
+            if (hataKodu.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            {
+                hataKodu.hataKodu = 2;
+                hataKodu.hataAciklama = "Belediye Kodu Hatalı";
+                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                d.belediyeKodu = sorgukriteri.belediyeKodu;
+                d.sonucKodu = islemSonuc.sonucKodu;
+                d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return d;
+            }
+            if (hataKodu.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            {
+                hataKodu.hataKodu = 1;
+                hataKodu.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                d.belediyeKodu = sorgukriteri.belediyeKodu;
+                d.sonucKodu = islemSonuc.sonucKodu;
+                d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return d;
+            }
+            if (hataKodu.belrerasifre != sorgukriteri.sifre)
+            {
+                hataKodu.hataKodu = 1;
+                hataKodu.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                d.belediyeKodu = sorgukriteri.belediyeKodu;
+                d.sonucKodu = islemSonuc.sonucKodu;
+                d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return d;
+            }
+            try
+            {
+                string sql = @"SELECT KODU,ADI FROM SBTINSAATSINIFI ORDER BY KODU";
+
+                DataTable dt = null;
+
+                dt = VtIslem.ExecuteReader(sql);
+
+                insaatSinif = new insaatSinifiType[dt.Rows.Count];
+
+                int j = 0;
+                while (j < dt.Rows.Count)
+                {
+                    long id = ObjeDonustur.KentDbInt(dt.Rows[j]["KODU"]);
+                    string insaatSinifAdi = ObjeDonustur.KentDbString(dt.Rows[j]["ADI"]);
+
+                    if (id < 0) id = 0;
+                    if (insaatSinifAdi == null) insaatSinifAdi = " ";
+
+                    insaatSinifiType insaat = new insaatSinifiType();
+                    insaat.insaatSinifKodu = id.ToString();
+                    insaat.insaatSinifAdi = insaatSinifAdi.ToString();
+
+                    insaatSinif[j] = insaat;
+
+                    j++;
+                }
+
+                if (j == 0)
+                {
+                    hataKodu.hataKodu = 3; //kayıt bulunamadı
+                }
+            }
+            catch (Exception hata)
+            {
+                hataKodu.hataKodu = 4;
+                hataKodu.hataAciklama = Convert.ToString(hata);
+            }
+
+            islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+            d.belediyeKodu = sorgukriteri.belediyeKodu;
+            d.sonucKodu = islemSonuc.sonucKodu;
+            d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+
+            // The class list is set only when the result code is 0.
+            if (hataKodu.hataKodu == 0) d.insaatSinifiListesi = insaatSinif;
+
+            return d;
+        }
+    }
+}

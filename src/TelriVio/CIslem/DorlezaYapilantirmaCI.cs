@@ -1,0 +1,372 @@
+using System;
+using DorlezaDestek.WS.Vt;
+using DorlezaDestek.Lib.Vt;
+using System.Data;
+using Kent.Common;
+using TelriVio.Entity.Tahsilat;
+
+namespace TelriVio.CIslem
+{
+
+    /// <summary>
+    /// Serves the three restructuring operations of the gateway. Each method checks the caller in
+    /// the same order and answers with a result code and description built by Sonuc.sonucIslem.
+    /// </summary>
+    public class DorlezaYapilantirmaCI
+    {
+        /// <summary>
+        /// Handles a restructuring application. The municipality code is checked first, then the
+        /// user name, then the password. The first mismatch returns at once with no database
+        /// access.
+        /// </summary>
+        public yapilandirmaBasvuruCType yapilandirmaBasvuru(yapilandirmaBasvuruGType sorgukriteri)
+        {
+            // A new Kent instance is created on every call, so the error code and description
+            // never carry over between requests. Code 0 means success unless a later step changes
+            // it.
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
+            // The national ID is converted before any check, so this conversion runs even for
+            // requests that are later rejected.
+            long TCKIMLIKNO = ObjeDonustur.KentLong(sorgukriteri.tcKimlikNo);
+            yapilandirmaBasvuruCType yapilandirmaBasvuruCType = new yapilandirmaBasvuruCType();
+            taksitPlanBilgisiType[] taksitPlanBilgisiList = new taksitPlanBilgisiType[1];
+            islemSonucType sonuc = new islemSonucType();
+            Sonuc sonuc1 = new Sonuc();
+            // A wrong municipality code gives error 2 with its own description. It is tested
+            // before the credentials, so a caller with the wrong code never learns whether the
+            // user name or password matched.
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            {
+                kent.hataKodu = 2;
+                kent.hataAciklama = "Belediye Kodu Hatalı";
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaBasvuruCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaBasvuruCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaBasvuruCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaBasvuruCType;
+            }
+            else if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            {
+                // A wrong user name and a wrong password both give code 1 with an empty
+                // description, so the reply does not say which of the two failed.
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaBasvuruCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaBasvuruCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaBasvuruCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaBasvuruCType;
+            }
+            else if (kent.belrerasifre != sorgukriteri.sifre)
+            {
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaBasvuruCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaBasvuruCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaBasvuruCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaBasvuruCType;
+            }
+            else
+            {
+                // Only after all three checks pass is the database read. Any exception here is
+                // turned into code 4 rather than escaping the web method.
+                try
+                {
+                    // Only records with MUKELLEFTIPI=1 whose TCKIMLIKNO matches are joined to
+                    // their receipt details. YILDONEM is the year and instalment number joined by
+                    // a slash, e.g. year 2019 and instalment 3 give "2019/3".
+                    String sSql = @"SELECT M.SICILKODU,M.SICILADI||' '|| M.SICILSOYADI ADSOYADI,M.MAKBUZTARIHI,M.MAKBUZSERI,
+                         M.MAKBUZNO,M.TOPLAM,M.GECIKME,M.SONUCTOPLAM ,M.ACIKLAMA,M.YILI||'/'|| M.TAKSITNO YILDONEM,M.BOLUMTIPI,M.VERGIADI
+                      FROM  BVKSICIL S  
+                      INNER JOIN V_BVKTAHSILATMAKBUZDETAY M ON S.ID=M.BVKSICILID WHERE  S.MUKELLEFTIPI=1 AND  S.TCKIMLIKNO =" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentLong(TCKIMLIKNO));
+                    // Every matching receipt row is read into memory before the loop starts.
+                    DataTable dt = VtIslem.ExecuteReader(sSql);
+                    // The array is sized to the row count, so zero rows give an empty array rather
+                    // than null.
+                    taksitPlanBilgisiList = new taksitPlanBilgisiType[dt.Rows.Count]; int durum = 0;
+                    // A while loop with a manual index. The index must be incremented as the last
+                    // step, or the loop never ends.
+                    while (durum < dt.Rows.Count)
+                    {
+                        long nSICILKODU = ObjeDonustur.KentLong(dt.Rows[durum]["SICILKODU"]);
+                        String sADSOYADI = ObjeDonustur.KentString(dt.Rows[durum]["ADSOYADI"]);
+                        DateTime? dMAKBUZTARIHI = ObjeDonustur.KentDate(dt.Rows[durum]["MAKBUZTARIHI"]);
+                        String sVERGIADI = ObjeDonustur.KentString(dt.Rows[durum]["VERGIADI"]);
+                        long nMAKBUZNO = ObjeDonustur.KentLong(dt.Rows[durum]["MAKBUZNO"]);
+                        String sMAKBUZSERI = ObjeDonustur.KentString(dt.Rows[durum]["MAKBUZSERI"]);
+                        String sYILDONEM = ObjeDonustur.KentString(dt.Rows[durum]["YILDONEM"]);
+                        decimal dTOPLAM = ObjeDonustur.KentDecimal(dt.Rows[durum]["TOPLAM"]);
+                        decimal dGECIKME = ObjeDonustur.KentDecimal(dt.Rows[durum]["GECIKME"]);
+                        decimal dSONUCTOPLAM = ObjeDonustur.KentDecimal(dt.Rows[durum]["SONUCTOPLAM"]);
+                        String sACIKLAMA = ObjeDonustur.KentString(dt.Rows[durum]["ACIKLAMA"]);
+                        // Negative conversion results are clamped to 0.
+                        if (nSICILKODU < 0)
+                            nSICILKODU = 0;
+                        // Missing name and tax-type texts become a single space rather than null.
+                        if (sADSOYADI == null)
+                            sADSOYADI = " ";
+                        // A receipt with no date takes the server's current time, so the field is
+                        // never empty.
+                        if (dMAKBUZTARIHI == null)
+                            dMAKBUZTARIHI = DateTime.Now;
+                        if (sVERGIADI == null)
+                            sVERGIADI = " ";
+                        if (nMAKBUZNO < 0)
+                            nMAKBUZNO = 0;
+                        taksitPlanBilgisiType taksitplanbilgisi = new taksitPlanBilgisiType();
+                        durum++;
+                    }
+                    // Reaching here with the index still 0 means no receipts matched. That gives
+                    // code 3, which is still passed to sonucIslem like any other result.
+                    if (durum == 0)
+                        kent.hataKodu = 3;
+                }
+                catch (Exception ex)
+                {
+                    // The whole exception text, including the stack trace, becomes the error
+                    // description passed to sonucIslem.
+                    kent.hataKodu = 4;
+                    kent.hataAciklama = Convert.ToString(ex);
+                }
+                // The success, not-found and exception paths all meet here, so exactly one result
+                // code is set for every request that passed the checks.
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaBasvuruCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaBasvuruCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaBasvuruCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaBasvuruCType;
+            }
+        }
+        /// <summary>
+        /// Handles an application query. It uses the same check order, result codes and query as
+        /// the application method, but it also fills one tahsilatBilgisiType for each receipt row.
+        /// </summary>
+        public yapilandirmaBasvuruSorgulamaCType yapilandirmaBasvuruSorgula(kisiselSorgulamaGType sorgukriteri)
+        {
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
+            long TCKIMLIKNO = ObjeDonustur.KentLong(sorgukriteri.tcKimlikNo);
+            yapilandirmaBasvuruSorgulamaCType yapilandirmaBasvuruSorgulamaCType = new yapilandirmaBasvuruSorgulamaCType();
+            tahsilatBilgisiType[] taksitPlanBilgisiList = new tahsilatBilgisiType[1];
+            islemSonucType sonuc = new islemSonucType();
+            Sonuc sonuc1 = new Sonuc();
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            {
+                kent.hataKodu = 2;
+                kent.hataAciklama = "Belediye Kodu Hatalı";
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaBasvuruSorgulamaCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaBasvuruSorgulamaCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaBasvuruSorgulamaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaBasvuruSorgulamaCType;
+            }
+            else if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            {
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaBasvuruSorgulamaCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaBasvuruSorgulamaCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaBasvuruSorgulamaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaBasvuruSorgulamaCType;
+            }
+            else if (kent.belrerasifre != sorgukriteri.sifre)
+            {
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaBasvuruSorgulamaCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaBasvuruSorgulamaCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaBasvuruSorgulamaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaBasvuruSorgulamaCType;
+            }
+            else
+            {
+                try
+                {
+                    String sSql = @"SELECT M.SICILKODU,M.SICILADI||' '|| M.SICILSOYADI ADSOYADI,M.MAKBUZTARIHI,M.MAKBUZSERI,
+                         M.MAKBUZNO,M.TOPLAM,M.GECIKME,M.SONUCTOPLAM ,M.ACIKLAMA,M.YILI||'/'|| M.TAKSITNO YILDONEM,M.BOLUMTIPI,M.VERGIADI
+                      FROM  BVKSICIL S  
+                      INNER JOIN V_BVKTAHSILATMAKBUZDETAY M ON S.ID=M.BVKSICILID WHERE  S.MUKELLEFTIPI=1 AND  S.TCKIMLIKNO =" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentLong(TCKIMLIKNO));
+                    DataTable dt = VtIslem.ExecuteReader(sSql);
+                    // There is one slot for each row. The slot index is the loop counter, so the
+                    // order of rows from the reader is kept.
+                    taksitPlanBilgisiList = new tahsilatBilgisiType[dt.Rows.Count]; int durum = 0;
+                    while (durum < dt.Rows.Count)
+                    {
+                        long nSICILKODU = ObjeDonustur.KentLong(dt.Rows[durum]["SICILKODU"]);
+                        String sADSOYADI = ObjeDonustur.KentString(dt.Rows[durum]["ADSOYADI"]);
+                        DateTime? dMAKBUZTARIHI = ObjeDonustur.KentDate(dt.Rows[durum]["MAKBUZTARIHI"]);
+                        String sVERGIADI = ObjeDonustur.KentString(dt.Rows[durum]["VERGIADI"]);
+                        long nMAKBUZNO = ObjeDonustur.KentLong(dt.Rows[durum]["MAKBUZNO"]);
+                        String sMAKBUZSERI = ObjeDonustur.KentString(dt.Rows[durum]["MAKBUZSERI"]);
+                        String sYILDONEM = ObjeDonustur.KentString(dt.Rows[durum]["YILDONEM"]);
+                        decimal dTOPLAM = ObjeDonustur.KentDecimal(dt.Rows[durum]["TOPLAM"]);
+                        decimal dGECIKME = ObjeDonustur.KentDecimal(dt.Rows[durum]["GECIKME"]);
+                        decimal dSONUCTOPLAM = ObjeDonustur.KentDecimal(dt.Rows[durum]["SONUCTOPLAM"]);
+                        String sACIKLAMA = ObjeDonustur.KentString(dt.Rows[durum]["ACIKLAMA"]);
+                        if (nSICILKODU < 0)
+                            nSICILKODU = 0;
+                        if (sADSOYADI == null)
+                            sADSOYADI = " ";
+                        if (dMAKBUZTARIHI == null)
+                            dMAKBUZTARIHI = DateTime.Now;
+                        if (sVERGIADI == null)
+                            sVERGIADI = " ";
+                        if (nMAKBUZNO < 0)
+                            nMAKBUZNO = 0;
+                        // The registry and receipt numbers are sent as strings, after negative
+                        // values have been clamped to 0. For example, a registry code of -1
+                        // becomes "0".
+                        tahsilatBilgisiType taksitplanbilgisi = new tahsilatBilgisiType();
+                        taksitplanbilgisi.sicilNo = nSICILKODU.ToString();
+                        taksitplanbilgisi.adSoyadUnvan = sADSOYADI;
+                        // dMAKBUZTARIHI was already defaulted when null, so this conversion always
+                        // receives a value.
+                        taksitplanbilgisi.tahsilatTarihi = Convert.ToDateTime(dMAKBUZTARIHI);
+                        taksitplanbilgisi.tahakkukAdi = sVERGIADI;
+                        taksitplanbilgisi.tahsilatNo = nMAKBUZNO.ToString();
+                        taksitplanbilgisi.makbuzBilgisi = sMAKBUZSERI;
+                        taksitplanbilgisi.yilDonem = sYILDONEM;
+                        // TOPLAM fills both the accrued amount and the collected amount, and
+                        // GECIKME fills the late-payment surcharge. The SONUCTOPLAM value that was
+                        // read is not assigned to any field.
+                        taksitplanbilgisi.tahakkukTutar = dTOPLAM;
+                        taksitplanbilgisi.gecikmeZammi = dGECIKME;
+                        taksitplanbilgisi.tahsilatTutar = dTOPLAM;
+                        taksitplanbilgisi.aciklama = sACIKLAMA;
+                        // The slot must be filled before the index is incremented, or every entry
+                        // would shift by one.
+                        taksitPlanBilgisiList[durum] = taksitplanbilgisi;
+                        durum++;
+                    }
+                    // With no rows the array stays empty and code 3 is reported.
+                    if (durum == 0)
+                        kent.hataKodu = 3;
+                }
+                catch (Exception ex)
+                {
+                    kent.hataKodu = 4;
+                    kent.hataAciklama = Convert.ToString(ex);
+                }
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaBasvuruSorgulamaCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaBasvuruSorgulamaCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaBasvuruSorgulamaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaBasvuruSorgulamaCType;
+            }
+        }
+        /// <summary>
+        /// Handles a restructuring-type query. It has the same checks, query and row mapping as the
+        /// application query, with results written into an array sized from the row count.
+        /// </summary>
+        public yapilandirmaTurSorgulaCType yapilandirmaTurSorgula(yapilandirmaTurSorgulaGType sorgukriteri)
+        {
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
+            long TCKIMLIKNO = ObjeDonustur.KentLong(sorgukriteri.tcKimlikNo);
+            yapilandirmaTurSorgulaCType yapilandirmaTurSorgulaCType = new yapilandirmaTurSorgulaCType();
+            tahsilatBilgisiType[] taksitPlanBilgisiList = new tahsilatBilgisiType[1];
+            islemSonucType sonuc = new islemSonucType();
+            Sonuc sonuc1 = new Sonuc();
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            {
+                kent.hataKodu = 2;
+                kent.hataAciklama = "Belediye Kodu Hatalı";
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaTurSorgulaCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaTurSorgulaCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaTurSorgulaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaTurSorgulaCType;
+            }
+            else if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            {
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaTurSorgulaCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaTurSorgulaCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaTurSorgulaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaTurSorgulaCType;
+            }
+            else if (kent.belrerasifre != sorgukriteri.sifre)
+            {
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaTurSorgulaCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaTurSorgulaCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaTurSorgulaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaTurSorgulaCType;
+            }
+            else
+            {
+                try
+                {
+                    String sSql = @"SELECT M.SICILKODU,M.SICILADI||' '|| M.SICILSOYADI ADSOYADI,M.MAKBUZTARIHI,M.MAKBUZSERI,
+                         M.MAKBUZNO,M.TOPLAM,M.GECIKME,M.SONUCTOPLAM ,M.ACIKLAMA,M.YILI||'/'|| M.TAKSITNO YILDONEM,M.BOLUMTIPI,M.VERGIADI
+                      FROM  BVKSICIL S  
+                      INNER JOIN V_BVKTAHSILATMAKBUZDETAY M ON S.ID=M.BVKSICILID WHERE  S.MUKELLEFTIPI=1 AND  S.TCKIMLIKNO =" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentLong(TCKIMLIKNO));
+                    DataTable dt = VtIslem.ExecuteReader(sSql);
+                    // Zero rows give an empty array and later code 3. A database error gives code
+                    // 4.
+                    taksitPlanBilgisiList = new tahsilatBilgisiType[dt.Rows.Count]; int durum = 0;
+                    while (durum < dt.Rows.Count)
+                    {
+                        long nSICILKODU = ObjeDonustur.KentLong(dt.Rows[durum]["SICILKODU"]);
+                        String sADSOYADI = ObjeDonustur.KentString(dt.Rows[durum]["ADSOYADI"]);
+                        DateTime? dMAKBUZTARIHI = ObjeDonustur.KentDate(dt.Rows[durum]["MAKBUZTARIHI"]);
+                        String sVERGIADI = ObjeDonustur.KentString(dt.Rows[durum]["VERGIADI"]);
+                        long nMAKBUZNO = ObjeDonustur.KentLong(dt.Rows[durum]["MAKBUZNO"]);
+                        String sMAKBUZSERI = ObjeDonustur.KentString(dt.Rows[durum]["MAKBUZSERI"]);
+                        String sYILDONEM = ObjeDonustur.KentString(dt.Rows[durum]["YILDONEM"]);
+                        decimal dTOPLAM = ObjeDonustur.KentDecimal(dt.Rows[durum]["TOPLAM"]);
+                        decimal dGECIKME = ObjeDonustur.KentDecimal(dt.Rows[durum]["GECIKME"]);
+                        decimal dSONUCTOPLAM = ObjeDonustur.KentDecimal(dt.Rows[durum]["SONUCTOPLAM"]);
+                        String sACIKLAMA = ObjeDonustur.KentString(dt.Rows[durum]["ACIKLAMA"]);
+                        if (nSICILKODU < 0)
+                            nSICILKODU = 0;
+                        if (sADSOYADI == null)
+                            sADSOYADI = " ";
+                        if (dMAKBUZTARIHI == null)
+                            dMAKBUZTARIHI = DateTime.Now;
+                        if (sVERGIADI == null)
+                            sVERGIADI = " ";
+                        if (nMAKBUZNO < 0)
+                            nMAKBUZNO = 0;
+                        // Each entry takes the same defaults and field mapping as the application
+                        // query, including TOPLAM in both amount fields.
+                        tahsilatBilgisiType taksitplanbilgisi = new tahsilatBilgisiType();
+                        taksitplanbilgisi.sicilNo = nSICILKODU.ToString();
+                        taksitplanbilgisi.adSoyadUnvan = sADSOYADI;
+                        taksitplanbilgisi.tahsilatTarihi = Convert.ToDateTime(dMAKBUZTARIHI);
+                        taksitplanbilgisi.tahakkukAdi = sVERGIADI;
+                        taksitplanbilgisi.tahsilatNo = nMAKBUZNO.ToString();
+                        taksitplanbilgisi.makbuzBilgisi = sMAKBUZSERI;
+                        taksitplanbilgisi.yilDonem = sYILDONEM;
+                        taksitplanbilgisi.tahakkukTutar = dTOPLAM;
+                        taksitplanbilgisi.gecikmeZammi = dGECIKME;
+                        taksitplanbilgisi.tahsilatTutar = dTOPLAM;
+                        taksitplanbilgisi.aciklama = sACIKLAMA;
+                        taksitPlanBilgisiList[durum] = taksitplanbilgisi;
+                        durum++;
+                    }
+                    if (durum == 0)
+                        kent.hataKodu = 3;
+                }
+                catch (Exception ex)
+                {
+                    kent.hataKodu = 4;
+                    kent.hataAciklama = Convert.ToString(ex);
+                }
+                sonuc = sonuc1.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                yapilandirmaTurSorgulaCType.belediyeKodu = sorgukriteri.belediyeKodu;
+                yapilandirmaTurSorgulaCType.sonucKodu = sonuc.sonucKodu;
+                yapilandirmaTurSorgulaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                return yapilandirmaTurSorgulaCType;
+            }
+        }
+    }
+}
