@@ -1,3 +1,4 @@
+using DorlezaDestek.WS;
 [System.Serializable()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]

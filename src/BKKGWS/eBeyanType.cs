@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.Xml.Serialization;
+using DorlezaDestek.WS;
 
 namespace BKKGWS
 {

@@ -1,6 +1,7 @@
 namespace TelriVio {
     using System;
     using System.Xml.Serialization;
+    using belediye.turkiye.gov.tr.v3;
     
     
     /// <remarks/>

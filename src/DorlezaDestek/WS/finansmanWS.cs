@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Web;
 using System.Web.Services;
 using System.Xml.Serialization;
-using static DorlezaDestek.WS.imarService;
 
 namespace DorlezaDestek.WS
 {

@@ -4,6 +4,10 @@ namespace DorlezaWSBroker.V3
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using TelriVio;
+    using DorlezaDestek.WS;
+    using BKKGWS;
+    using belediye.turkiye.gov.tr.v3;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
     [WebServiceBindingAttribute(Name = "BelediyePortTypeBinding", Namespace = "http://belediye.turkiye.gov.tr/v3")]

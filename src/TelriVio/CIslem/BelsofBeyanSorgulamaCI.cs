@@ -6,6 +6,8 @@ using DorlezaDestek.WS.Vt;
 using Kent.Common;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using DorlezaDestek.WS;
+using BKKGWS;
 
 namespace TelriVio.CIslem
 {

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Web;
 using Kent.Common;
 using DorlezaDestek.WS.Vt;
+using DorlezaDestek.WS;
 namespace TelriVio.CIslem
 {
     public class DorlezaArsaRayicCI

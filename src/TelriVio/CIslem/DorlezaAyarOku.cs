@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Linq;
 using System.Web;
-using TelriVio.CIslem2.Sorgulamali;
 
 
 namespace TelriVio.CIslem

@@ -1,6 +1,5 @@
 using DorlezaDestek.Lib.Vt;
 using DorlezaDestek.WS.Vt;
-using DorlezaDestek.WS.Mesaj;
 using System;
 using System.Linq;
 using System.Web;
@@ -13,7 +12,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using FastReport;
-using FastReport.Export.RichText;
 using Oracle.DataAccess.Client;
 using Kent;
 using Kent.Common;
@@ -21,7 +19,7 @@ using TelriVio;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using static DorlezaDestek.WS.Vt.Dict;
+using DorlezaDestek.WS;
 
 
 namespace TelriVio.CIslem

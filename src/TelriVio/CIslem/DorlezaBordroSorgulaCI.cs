@@ -7,6 +7,7 @@ using System.Data;
 using System.Linq;
 using TelriVio.CIslem;
 using SqlVtIslem = DorlezaDestek.Lib.Vt.SqlVtIslem;
+using DorlezaDestek.WS;
 
 namespace TelriVio.CIslem
 {

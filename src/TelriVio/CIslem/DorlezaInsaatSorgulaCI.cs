@@ -1,7 +1,7 @@
 using System;
 using System.Data;
-using TelriVio.Islem;
 using DorlezaDestek.WS;
+using BKKGWS;
 using DorlezaDestek.WS.Vt;
 using DorlezaDestek;
 using DorlezaDestek.Lib;

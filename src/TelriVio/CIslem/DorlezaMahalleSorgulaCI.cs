@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using TelriVio.Islem;
 using DorlezaDestek.WS;
 using DorlezaDestek.WS.Vt;
 using DorlezaDestek;

@@ -1,7 +1,6 @@
 using Kent.Common;
 using System;
 using System.Data;
-using TelriVio.Db;
 using DorlezaDestek.Lib.Vt;
 
 namespace TelriVio.CIslem

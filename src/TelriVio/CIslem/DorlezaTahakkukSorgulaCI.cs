@@ -1,6 +1,7 @@
 using Kent;
 using System;
 using System.Data;
+using DorlezaDestek.WS;
 
 namespace TelriVio.CIslem
 {

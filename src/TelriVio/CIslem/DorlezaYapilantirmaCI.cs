@@ -3,7 +3,7 @@ using DorlezaDestek.WS.Vt;
 using DorlezaDestek.Lib.Vt;
 using System.Data;
 using Kent.Common;
-using TelriVio.Entity.Tahsilat;
+using DorlezaDestek.WS;
 
 namespace TelriVio.CIslem
 {

@@ -4,6 +4,7 @@ using Kent.Common;
 using Newtonsoft.Json;
 using System;
 using System.Data;
+using DorlezaDestek.WS;
 
 namespace TelriVio.CIslem
 {

@@ -1,14 +1,11 @@
-using DorlezaDestek.Lib.Loglama;
 using DorlezaDestek.WS;
-using DorlezaDestek.WS.Config;
-using DorlezaDestek.WS.Loglama;
+using DorlezaWSBroker.V3;
 using Oracle.DataAccess.Client;
 using System;
 using System.ComponentModel;
 using System.Web;
 using System.Web.Services;
 using TelriVio.CIslem;
-using TelriVio.TelriVio;
 
 namespace TelriVio.TelriVioServis
 {

@@ -2,6 +2,7 @@
 
 namespace belediye.turkiye.gov.tr.v3 {
     using System.Xml.Serialization;
+    using DorlezaDestek.WS;
     
     
     /// <remarks/>
