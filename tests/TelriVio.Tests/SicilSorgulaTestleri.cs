@@ -14,7 +14,7 @@ namespace TelriVio.Tests
         [Fact]
         public void AnIdWithARegistryRecordGetsItsNamesAddressAndPhones()
         {
-            TestVt.Calistir("DELETE FROM BVKSICIL",
+            TestVt.Calistir("DELETE FROM BVKSICIL WHERE ID = 7 OR TCKIMLIKNO = 11111111110",
                 @"INSERT INTO BVKSICIL (ID, KODU, TCKIMLIKNO, MUKELLEFTIPI, SBTSICILGRUPID, ADI, SOYADI, BABAADI, ANAADI,
                     DOGUMTARIHI, EVTEL, ISTEL, CEPTEL, EPOSTA, MAHALLEADI, CSBMADI, DISKAPINO, ILCEADI, ILADI)
                   VALUES (7, 1207, 11111111110, 1, 3, 'Ayşe', 'Yılmaz', 'Ali', 'Fatma',
