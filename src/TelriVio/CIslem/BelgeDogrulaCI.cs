@@ -70,7 +70,7 @@ namespace TelriVio.CIslem
                 }
                 else
                 {
-                    k.hataKodu = 5; k.hataAciklama = "Kayıt bulunamadı";
+                    k.hataKodu = 3; k.hataAciklama = "Kayıt bulunamadı";
                     Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                     sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
                     sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
@@ -127,6 +127,8 @@ namespace TelriVio.CIslem
             }
             try
             {
+                if (sorgukriteri.barkodNo.Substring(0, 5) == "BL_01")
+                    return barkodluBelgeDogrula(new barkodluBelgeDogrulaGType { belediyeKodu = sorgukriteri.belediyeKodu, kullaniciAdi = sorgukriteri.kullaniciAdi, sifre = sorgukriteri.sifre, barkodNo = sorgukriteri.barkodNo, tcKimlikNo = sorgukriteri.tcKimlikNo });
                 string sqlKomut = @"SELECT ID, BARKOD, PERSONELTIPI, MAASID, TCNO, TARIH, SAAT, AD, SOYAD,  BELGE
                   FROM EMOB_PERSONELMAAS M  WHERE BARKOD=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.barkodNo) + " AND TCNO=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.tcKimlikNo) + "";
 
@@ -142,7 +144,7 @@ namespace TelriVio.CIslem
                 }
                 else
                 {
-                    k.hataKodu = 5; k.hataAciklama = "Kayıt bulunamadı";
+                    k.hataKodu = 3; k.hataAciklama = "Kayıt bulunamadı";
                     Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                     sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
                     sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
