@@ -1998,6 +1998,20 @@ public class yapilandirmaBasvuruCType : islemSonucType {
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://belediye.turkiye.gov.tr/v3")]
 public class yapilandirmaBasvuruSorgulamaCType : islemSonucType {
+    
+    private tahsilatBilgisiType[] tahsilatListesiField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    [System.Xml.Serialization.XmlArrayItemAttribute("tahsilatBilgisi", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public tahsilatBilgisiType[] tahsilatListesi {
+        get {
+            return this.tahsilatListesiField;
+        }
+        set {
+            this.tahsilatListesiField = value;
+        }
+    }
 }
 
 /// <remarks/>
@@ -2929,7 +2943,19 @@ public enum tasinmazBeyanTypeTasinmazBeyanTuru {
 public enum arsaBilgileriTypeAraziCinsi {
     
     /// <remarks/>
-    X,
+    TARLA,
+    
+    /// <remarks/>
+    BAG,
+    
+    /// <remarks/>
+    BAHCE,
+    
+    /// <remarks/>
+    ZEYTINLIK,
+    
+    /// <remarks/>
+    DIGER,
 }
 
 /// <remarks/>

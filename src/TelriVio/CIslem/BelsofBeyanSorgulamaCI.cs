@@ -83,11 +83,11 @@ namespace TelriVio.CIslem
                     eBeyanType.beyanTarihi = Convert.ToDateTime(ObjeDonustur.KentDate(tablo.Rows[sayac]["BEYANTARIHI"]));
 
                     eBeyanType.basvuruDurumu = "Beyan Aktarılmadı";
-                    eBeyanType.beyanSilinebilirMi = false;
+                    eBeyanType.beyanSilinebilirMi = true;
                     if (ObjeDonustur.KentString(tablo.Rows[sayac]["BVKBEYANID"]) != "")
                     {
                         eBeyanType.basvuruDurumu = "Beyan Aktarıldı";
-                        eBeyanType.beyanSilinebilirMi = true; 
+                        eBeyanType.beyanSilinebilirMi = false; 
                     }
                     eBeyanType.basvuruDurumuAciklamasi = eBeyanType.basvuruDurumu;
 
@@ -226,8 +226,8 @@ namespace TelriVio.CIslem
                             binaBilgileriType.insaatSinifiAdi = ObjeDonustur.KentString(tabloBeyan.Rows[0]["INSAATSINIFIADI"]);
                             binaBilgileriType.kullanimSekliKodu = ObjeDonustur.KentString(tabloBeyan.Rows[0]["KULLANIMSEKLIKODU"]);
                             binaBilgileriType.kullanimSekliAdi = ObjeDonustur.KentString(tabloBeyan.Rows[0]["KULLANIMSEKLIADI"]);
-                            binaBilgileriType.asansorVarmi = ObjeDonustur.KentBool(tablo.Rows[sayac]["ASANSORVARMI"]);
-                            binaBilgileriType.kaloriferVarmi = ObjeDonustur.KentBool(tablo.Rows[sayac]["KALORIFERVARMI"]);
+                            binaBilgileriType.asansorVarmi = ObjeDonustur.KentBool(tabloBeyan.Rows[0]["ASANSORVARMI"]);
+                            binaBilgileriType.kaloriferVarmi = ObjeDonustur.KentBool(tabloBeyan.Rows[0]["KALORIFERVARMI"]);
 
                             tasinmazBeyanType.beyanaKonuTasinmazBinaBilgileri = binaBilgileriType;
                         }

@@ -124,7 +124,7 @@ namespace TelriVio.CIslem
                 { sorgu += " AND E.KODU= " + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentString(sorgukriteri.kararNo)); }
                 if (ObjeDonustur.KentString(sorgukriteri.aramaMetni).Length > 0)
                 { sorgu += " AND  S.KARAR LIKE '%" + ObjeDonustur.KentString(sorgukriteri.aramaMetni).Replace("'", "''") + "%'"; }
-                if (ObjeDonustur.KentIsDate(sorgukriteri.kararTarihi) == false)
+                if (ObjeDonustur.KentIsDate(sorgukriteri.kararTarihi) == true)
                 { sorgu += " AND E.KARARTARIHI= " + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentString(sorgukriteri.kararTarihi)); }
                 
                 sorgu += " ORDER BY E.KODU ";

@@ -255,6 +255,7 @@ namespace TelriVio.CIslem
                 yapilandirmaBasvuruSorgulamaCType.belediyeKodu = sorgukriteri.belediyeKodu;
                 yapilandirmaBasvuruSorgulamaCType.sonucKodu = sonuc.sonucKodu;
                 yapilandirmaBasvuruSorgulamaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                if (kent.hataKodu == 0) yapilandirmaBasvuruSorgulamaCType.tahsilatListesi = taksitPlanBilgisiList;
                 return yapilandirmaBasvuruSorgulamaCType;
             }
         }
