@@ -17,7 +17,7 @@ if ! curl -sf "$ADDR?wsdl" >/dev/null; then
   fastcgi-mono-server4 /applications=/:"$ROOT/src" /socket=tcp:127.0.0.1:9011 </dev/null >"$RUN/fastcgi.log" 2>&1 &
   echo $! >"$RUN/fastcgi.pid"
   cat >"$RUN/nginx.conf" <<CONF
-pid $RUN/nginx.pid; error_log $RUN/nginx.err;
+user root; pid $RUN/nginx.pid; error_log $RUN/nginx.err;
 events {}
 http { access_log off; client_body_temp_path $RUN/nginx-body;
   server { listen 127.0.0.1:8088;

@@ -14,10 +14,9 @@ up() { mariadb-admin --protocol=tcp -h 127.0.0.1 -P $PORT ping >/dev/null 2>&1; 
 up && exit 0
 
 mkdir -p "$DATA"
-[ -d "$DATA/mysql" ] || mariadb-install-db --user=mysql --datadir="$DATA" --lower-case-table-names=1 >>"$RUN/db.log" 2>&1 \
+[ -d "$DATA/mysql" ] || mariadb-install-db --user=root --datadir="$DATA" --lower-case-table-names=1 >>"$RUN/db.log" 2>&1 \
   || { echo "mariadb-install-db failed, see $RUN/db.log" >&2; exit 1; }
-chown -R mysql:mysql "$DATA"
-mariadbd --user=mysql --datadir="$DATA" --socket="$SOCK" --pid-file="$DATA/mariadbd.pid" --port=$PORT \
+mariadbd --user=root --datadir="$DATA" --socket="$SOCK" --pid-file="$DATA/mariadbd.pid" --port=$PORT \
   --bind-address=127.0.0.1 --sql-mode=ORACLE --lower-case-table-names=1 </dev/null >>"$RUN/db.log" 2>&1 &
 for i in $(seq 60); do up && break; sleep 1; done
 up || { echo "the database did not start, see $RUN/db.log" >&2; exit 1; }
