@@ -4,9 +4,9 @@ using System.Globalization;
 namespace Kent.Common
 {
     /// <summary>
-    /// Converts request values and database cells. The converters never throw: null, DBNull and
-    /// unreadable input give 0, false, "" or a null date. KentDbString keeps a C# null as null
-    /// and gives "" for a NULL cell.
+    /// Converts request values and database cells: null, DBNull and unreadable input give 0,
+    /// false, "" or a null date. KentDbString keeps a C# null as null and gives "" for a NULL
+    /// cell.
     /// </summary>
     public static class ObjeDonustur
     {
@@ -47,12 +47,11 @@ namespace Kent.Common
 
         public static bool KentBool(object deger)
         {
-            if (Bos(deger)) return false;
             if (deger is bool) return (bool)deger;
-            string metin = Convert.ToString(deger, CultureInfo.InvariantCulture).Trim();
-            return metin == "1" || metin.Equals("true", StringComparison.OrdinalIgnoreCase) || metin.Equals("E", StringComparison.OrdinalIgnoreCase);
+            return KentDecimal(deger) != 0;
         }
 
+        /// <summary>The date part only, e.g. for a TARIH column whose time is kept in SAAT.</summary>
         public static DateTime? KentDate(object deger)
         {
             DateTime? tarih = KentDateTime(deger);

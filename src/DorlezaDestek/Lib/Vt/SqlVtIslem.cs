@@ -18,7 +18,7 @@ namespace DorlezaDestek.Lib.Vt
                 return "TIMESTAMP '" + ((DateTime)deger).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
             if (deger is bool)
                 return (bool)deger ? "1" : "0";
-            if (deger is string || deger is Enum)
+            if (deger is string)
                 return "'" + deger.ToString().Replace("'", "''") + "'";
             return Convert.ToString(deger, CultureInfo.InvariantCulture);
         }
