@@ -79,7 +79,10 @@ namespace TelriVio.Tests
         [Fact]
         public void EBeyanSorgulaReadsAFiledDeclarationBack()
         {
-            Servis.tasinmazBeyanYap(Beyan());
+            tasinmazBeyanType bina = Beyan();
+            bina.beyanaKonuArsaBilgileri = null;
+            bina.beyanaKonuTasinmazBinaBilgileri = new binaBilgileriType { binaMetreKare = 135.75m, binaPay = 1, binaPayda = 8, binaPayMetreKare = 16.97m, asansorVarmi = true, kaloriferVarmi = false };
+            Servis.tasinmazBeyanYap(bina);
 
             eBeyanSorgulamaCType cevap = Sorgula(Servis);
 
@@ -92,8 +95,10 @@ namespace TelriVio.Tests
             Assert.Equal("Atatürk Caddesi", beyan.tasinmazBeyani.beyanaKonuTasinmazAdresBilgileri.sokakAdi);
             Assert.Equal(new DateTime(2020, 6, 1), beyan.tasinmazBeyani.beyanaKonuTasinmazTapuBilgileri.iktisapTarihi);
             Assert.Equal("Mehmet", ((adinaIslemYapilanGercekKisiBilgileriType)beyan.tasinmazBeyani.adinaIslemYapilanBilgileri.adinaislemYapilan.Item).adinaIslemYapilanAdi);
-            Assert.Equal(true, beyan.tasinmazBeyani.beyanaKonuTasinmazBinaBilgileri.asansorVarmi);
-            Assert.Equal(false, beyan.tasinmazBeyani.beyanaKonuTasinmazBinaBilgileri.kaloriferVarmi);
+            binaBilgileriType binaBilgileri = beyan.tasinmazBeyani.beyanaKonuTasinmazBinaBilgileri;
+            Assert.Equal(new decimal?[] { 135.75m, 1, 8, 16.97m }, new[] { binaBilgileri.binaMetreKare, binaBilgileri.binaPay, binaBilgileri.binaPayda, binaBilgileri.binaPayMetreKare });
+            Assert.Equal(true, binaBilgileri.asansorVarmi);
+            Assert.Equal(false, binaBilgileri.kaloriferVarmi);
         }
 
         [Fact]

@@ -211,13 +211,13 @@ namespace TelriVio.CIslem
                         tasinmazTapubilgileriType.iktisapTarihi = ObjeDonustur.KentDate(tablo.Rows[sayac]["IKTISAPTARIHI"]).Value;
                         tasinmazBeyanType.beyanaKonuTasinmazTapuBilgileri = tasinmazTapubilgileriType;
 
-                        if (ObjeDonustur.KentDecimal(tabloBeyan.Rows[0]["ARSAALANI"]) > 0)
+                        if (ObjeDonustur.KentDecimal(tabloBeyan.Rows[0]["BINAMETREKARE"]) > 0)
                         {
                             binaBilgileriType binaBilgileriType = new binaBilgileriType();
-                            binaBilgileriType.binaMetreKare = ObjeDonustur.KentDecimal(tabloBeyan.Rows[0]["ARSAALANI"]);
-                            binaBilgileriType.binaPay = ObjeDonustur.KentDecimal(tabloBeyan.Rows[0]["ARSAPAY"]);
-                            binaBilgileriType.binaPayda = ObjeDonustur.KentDecimal(tabloBeyan.Rows[0]["ARSAPAYDA"]);
-                            binaBilgileriType.binaPayMetreKare = ObjeDonustur.KentDecimal(tabloBeyan.Rows[0]["BINAMETREKARE"]);
+                            binaBilgileriType.binaMetreKare = ObjeDonustur.KentDecimal(tabloBeyan.Rows[0]["BINAMETREKARE"]);
+                            binaBilgileriType.binaPay = ObjeDonustur.KentDecimal(tabloBeyan.Rows[0]["BINAPAY"]);
+                            binaBilgileriType.binaPayda = ObjeDonustur.KentDecimal(tabloBeyan.Rows[0]["BINAPAYDA"]);
+                            binaBilgileriType.binaPayMetreKare = ObjeDonustur.KentDecimal(tabloBeyan.Rows[0]["BINAPAYMETREKARE"]);
                             if (ObjeDonustur.KentString(tabloBeyan.Rows[0]["INSAATBITIMTARIHI"]) != "")
                                 binaBilgileriType.insaatBitimTarihi = ObjeDonustur.KentDate(tabloBeyan.Rows[0]["INSAATBITIMTARIHI"]).Value;
                             binaBilgileriType.insaatTuruKodu = ObjeDonustur.KentString(tabloBeyan.Rows[0]["INSAATTURUKODU"]);
