@@ -43,22 +43,30 @@ namespace TelriVio.Tests
         [Fact]
         public void MeclisGundemSorgulaGivesTheCouncilMeetingAndItsAgendaInOrder()
         {
+            TestVt.Calistir("INSERT INTO YAZIENCUMENGUNDEM (ID, KARARTIPI, KODU, TOPLANTIYERI, TARIHI, SAAT) VALUES (3, 2, 9, 'Kültür Merkezi', DATE '2024-04-02', '15:30')",
+                "INSERT INTO YAZIGUNDEMMADDE (YAZIENCUMENGUNDEMID, GUNDEMNO, GUNDEMMADDESI) VALUES (3, 2, 'Park adı')",
+                "INSERT INTO YAZIGUNDEMMADDE (YAZIENCUMENGUNDEMID, GUNDEMNO, GUNDEMMADDESI) VALUES (3, 1, 'Bütçe kabulü')");
+
             meclisGundemSorgulaCType cevap = Servis.meclisGundemSorgula(Kimlikli(new sorguParametreType()));
 
             Assert.Equal("0000", cevap.sonucKodu);
-            Assert.Equal("Meclis Salonu", cevap.toplantiYeri);
-            Assert.Equal(new DateTime(2024, 3, 5), cevap.toplantiTarihi);
-            Assert.Equal("14:00", cevap.toplantiSaati);
-            Assert.Equal(new[] { "1 Bütçe görüşmesi", "2 İmar planı değişikliği" }, cevap.gundemListesi.Select(g => g.gundemNumarasi + " " + g.gundemMadde));
+            Assert.Equal("Kültür Merkezi", cevap.toplantiYeri);
+            Assert.Equal(new DateTime(2024, 4, 2), cevap.toplantiTarihi);
+            Assert.Equal("15:30", cevap.toplantiSaati);
+            Assert.Equal(new[] { "1 Bütçe kabulü", "2 Park adı" }, cevap.gundemListesi.Select(g => g.gundemNumarasi + " " + g.gundemMadde));
         }
 
         [Fact]
         public void EncumenGundemSorgulaGivesTheCommitteeMeeting()
         {
+            TestVt.Calistir("INSERT INTO YAZIENCUMENGUNDEM (ID, KARARTIPI, KODU, TOPLANTIYERI, TARIHI, SAAT) VALUES (4, 1, 10, 'Başkanlık Odası', DATE '2024-04-03', '11:00')",
+                "INSERT INTO YAZIGUNDEMMADDE (YAZIENCUMENGUNDEMID, GUNDEMNO, GUNDEMMADDESI) VALUES (4, 1, 'Kira artışı')");
+
             meclisGundemSorgulaCType cevap = Servis.encumenGundemSorgula(Kimlikli(new sorguParametreType()));
 
-            Assert.Equal("Encümen Odası", cevap.toplantiYeri);
-            Assert.Equal("1 İhale kararı", cevap.gundemListesi.Select(g => g.gundemNumarasi + " " + g.gundemMadde).Single());
+            Assert.Equal("Başkanlık Odası", cevap.toplantiYeri);
+            Assert.Equal(new DateTime(2024, 4, 3), cevap.toplantiTarihi);
+            Assert.Equal("1 Kira artışı", cevap.gundemListesi.Select(g => g.gundemNumarasi + " " + g.gundemMadde).Single());
         }
 
         [Fact]

@@ -38,7 +38,7 @@ namespace TelriVio.CIslem
 
             try
             {
-                sorgu =  @" SELECT ID,KODU, TOPLANTIYERI,TARIHI,SAAT FROM YAZIENCUMENGUNDEM WHERE KARARTIPI=1 AND ROWNUM=1  ORDER BY KODU DESC";
+                sorgu =  @" SELECT ID,KODU, TOPLANTIYERI,TARIHI,SAAT FROM(SELECT ID,KODU, TOPLANTIYERI,TARIHI,SAAT FROM YAZIENCUMENGUNDEM WHERE KARARTIPI=1  ORDER BY KODU DESC)  WHERE ROWNUM=1";
                 DataTable dt = DorlezaDestek.WS.Vt.VtIslem.ExecuteReader(sorgu);
 
                 if (dt.Rows.Count > 0)
