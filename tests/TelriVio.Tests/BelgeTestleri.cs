@@ -66,6 +66,21 @@ namespace TelriVio.Tests
             Assert.Equal(cevap.belge, TestVt.Deger("SELECT BELGE FROM EMOB_PERSONELMAAS WHERE BARKOD = '" + barkod + "' AND PERSONELTIPI = " + tip));
         }
 
+        [Fact]
+        public void BordroSorgulaForAPeriodWithNoPayslipAnswers0003WithoutADocument()
+        {
+            TestVt.Calistir("DELETE FROM V_PER_SICIL WHERE KURUMSICILNO = 9005",
+                "INSERT INTO V_PER_SICIL (PER_SICILID, KURUMSICILNO, ISCIMEMUR, TCKIMLIKNO, ADI, SOYADI) VALUES (9005, 9005, 1, 90000000005, 'Veli', 'Kaya')");
+            bordroSorgulaGType istek = Kimlikli(new bordroSorgulaGType());
+            istek.tcKimlikNo = "90000000005";
+            istek.donem = "01-2025";
+
+            bordroSorgulaCType cevap = Servis.bordroSorgula(istek);
+
+            Assert.Equal("2 0003 Sonuç bulunamadı", cevap.belediyeKodu + " " + cevap.sonucKodu + " " + cevap.sonucAciklamasi);
+            Assert.Null(cevap.belge);
+        }
+
         private emlakRayicBelgeSorgulaCType Sertifika(string tc, string beyanNo)
         {
             TestVt.Calistir("DELETE FROM BVKSICIL WHERE ID IN (9001, 9002) OR TCKIMLIKNO IN (90000000011, 90000000012)",

@@ -363,11 +363,15 @@ namespace TelriVio.CIslem
                         // branch. Only Rows[0] is used below.
                         dtValue = VtIslem.ExecuteReader(strVt);
 
-                        // Returns straight away with code 3 set on kentler, without going through
-                        // sonucIslem at the end of the method.
+                        // Returns straight away with code 3, answered through sonucIslem as the
+                        // end of the method does.
                         if (dtValue.Rows.Count <= 0)
                         {
                             kentler.hataKodu = 3;
+                            dSonuc = objSonuc.sonucIslem(kentler.hataKodu, kentler.hataAciklama);
+                            cVeri.belediyeKodu = sorgukriteri.belediyeKodu;
+                            cVeri.sonucKodu = dSonuc.sonucKodu;
+                            cVeri.sonucAciklamasi = dSonuc.sonucAciklamasi;
                             return cVeri;
                         }
 
@@ -653,6 +657,10 @@ namespace TelriVio.CIslem
                         if (dtValue.Rows.Count <= 0)
                         {
                             kentler.hataKodu = 3;
+                            dSonuc = objSonuc.sonucIslem(kentler.hataKodu, kentler.hataAciklama);
+                            cVeri.belediyeKodu = sorgukriteri.belediyeKodu;
+                            cVeri.sonucKodu = dSonuc.sonucKodu;
+                            cVeri.sonucAciklamasi = dSonuc.sonucAciklamasi;
                             return cVeri;
                         }
                         // The column names differ per branch (PER_MEMURBIRIMSICILID here), but the
@@ -861,6 +869,10 @@ namespace TelriVio.CIslem
                         if (dtValue.Rows.Count <= 0)
                         {
                             kentler.hataKodu = 3;
+                            dSonuc = objSonuc.sonucIslem(kentler.hataKodu, kentler.hataAciklama);
+                            cVeri.belediyeKodu = sorgukriteri.belediyeKodu;
+                            cVeri.sonucKodu = dSonuc.sonucKodu;
+                            cVeri.sonucAciklamasi = dSonuc.sonucAciklamasi;
                             return cVeri;
                         }
                         uavtBrimSicilId = ObjeDonustur.KentInt(dtValue.Rows[0]["PER_SOZ_BIRIMSICILID"]);
@@ -1087,6 +1099,10 @@ namespace TelriVio.CIslem
                         if (dtValue.Rows.Count <= 0)
                         {
                             kentler.hataKodu = 3;
+                            dSonuc = objSonuc.sonucIslem(kentler.hataKodu, kentler.hataAciklama);
+                            cVeri.belediyeKodu = sorgukriteri.belediyeKodu;
+                            cVeri.sonucKodu = dSonuc.sonucKodu;
+                            cVeri.sonucAciklamasi = dSonuc.sonucAciklamasi;
                             return cVeri;
                         }
                         // The id is read with KentLong in this branch and with KentInt in the
