@@ -2021,6 +2021,20 @@ public class yapilandirmaBasvuruSorgulamaCType : islemSonucType {
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://belediye.turkiye.gov.tr/v3")]
 public class yapilandirmaTurSorgulaCType : islemSonucType {
+    
+    private tahsilatBilgisiType[] tahsilatListesiField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlArrayAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    [System.Xml.Serialization.XmlArrayItemAttribute("tahsilatBilgisi", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=false)]
+    public tahsilatBilgisiType[] tahsilatListesi {
+        get {
+            return this.tahsilatListesiField;
+        }
+        set {
+            this.tahsilatListesiField = value;
+        }
+    }
 }
 
 /// <remarks/>

@@ -91,7 +91,7 @@ namespace TelriVio.Tests
             Assert.Equal(new DateTime(2024, 11, 20), tahsilat.tahsilatTarihi);
             Assert.Equal("B", tahsilat.makbuzBilgisi);
             Assert.Equal("2024/2", tahsilat.yilDonem);
-            Assert.Equal(new[] { 75m, 1.5m, 75m }, new[] { tahsilat.tahakkukTutar, tahsilat.gecikmeZammi, tahsilat.tahsilatTutar });
+            Assert.Equal(new[] { 75m, 1.5m, 76.5m }, new[] { tahsilat.tahakkukTutar, tahsilat.gecikmeZammi, tahsilat.tahsilatTutar });
             Assert.Equal("İkinci taksit", tahsilat.aciklama);
         }
 

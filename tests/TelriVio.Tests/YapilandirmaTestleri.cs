@@ -38,13 +38,18 @@ namespace TelriVio.Tests
             tahsilatBilgisiType tahsilat = Assert.Single(cevap.tahsilatListesi);
             Assert.Equal(new[] { "1800", "Can Öz", "9901", "Y", "2023/1", "Emlak Vergisi" },
                 new[] { tahsilat.sicilNo, tahsilat.adSoyadUnvan, tahsilat.tahsilatNo, tahsilat.makbuzBilgisi, tahsilat.yilDonem, tahsilat.tahakkukAdi });
-            Assert.Equal(new[] { 200m, 4m, 200m }, new[] { tahsilat.tahakkukTutar, tahsilat.gecikmeZammi, tahsilat.tahsilatTutar });
+            Assert.Equal(new[] { 200m, 4m, 204m }, new[] { tahsilat.tahakkukTutar, tahsilat.gecikmeZammi, tahsilat.tahsilatTutar });
         }
 
         [Fact]
-        public void YapilandirmaTurSorgulaAnswers0000ForATaxpayerWithReceiptsAnd0003Otherwise()
+        public void YapilandirmaTurSorgulaGivesTheReceiptsAnd0003Otherwise()
         {
-            Assert.Equal("0000", Servis.yapilandirmaTurSorgula(Istek(new yapilandirmaTurSorgulaGType(), Tc)).sonucKodu);
+            yapilandirmaTurSorgulaCType cevap = Servis.yapilandirmaTurSorgula(Istek(new yapilandirmaTurSorgulaGType(), Tc));
+
+            Assert.Equal("0000", cevap.sonucKodu);
+            tahsilatBilgisiType tahsilat = Assert.Single(cevap.tahsilatListesi);
+            Assert.Equal("9901 2023/1", tahsilat.tahsilatNo + " " + tahsilat.yilDonem);
+            Assert.Equal(204m, tahsilat.tahsilatTutar);
             Assert.Equal("0003", Servis.yapilandirmaTurSorgula(Istek(new yapilandirmaTurSorgulaGType(), "88888888881")).sonucKodu);
         }
     }

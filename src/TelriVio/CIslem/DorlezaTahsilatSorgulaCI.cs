@@ -127,10 +127,9 @@ namespace TelriVio.CIslem
                         tahsilatlis_OutParam.yilDonem = Okc_yildonem;
                         tahsilatlis_OutParam.tahakkukTutar = Okc_toplam;
                         tahsilatlis_OutParam.gecikmeZammi = Okc_gecicmezam;
-                        // The collected amount is filled from TOPLAM. SONUCTOPLAM and
-                        // VERGIADI-less fields such as BOLUMTIPI are read or selected but not put
-                        // into the answer.
-                        tahsilatlis_OutParam.tahsilatTutar = Okc_toplam;
+                        // The collected amount is SONUCTOPLAM, the base amount with its late
+                        // fee. Fields such as BOLUMTIPI are selected but not put into the answer.
+                        tahsilatlis_OutParam.tahsilatTutar = Okc_sonuctop;
                         tahsilatlis_OutParam.aciklama = Okc_aciklama;
                         OutParam_tahsilatListesi[i] = tahsilatlis_OutParam;
 

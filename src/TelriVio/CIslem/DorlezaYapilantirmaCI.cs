@@ -230,12 +230,11 @@ namespace TelriVio.CIslem
                         taksitplanbilgisi.tahsilatNo = nMAKBUZNO.ToString();
                         taksitplanbilgisi.makbuzBilgisi = sMAKBUZSERI;
                         taksitplanbilgisi.yilDonem = sYILDONEM;
-                        // TOPLAM fills both the accrued amount and the collected amount, and
-                        // GECIKME fills the late-payment surcharge. The SONUCTOPLAM value that was
-                        // read is not assigned to any field.
+                        // TOPLAM fills the accrued amount, GECIKME the late-payment surcharge and
+                        // SONUCTOPLAM, the two together, the collected amount.
                         taksitplanbilgisi.tahakkukTutar = dTOPLAM;
                         taksitplanbilgisi.gecikmeZammi = dGECIKME;
-                        taksitplanbilgisi.tahsilatTutar = dTOPLAM;
+                        taksitplanbilgisi.tahsilatTutar = dSONUCTOPLAM;
                         taksitplanbilgisi.aciklama = sACIKLAMA;
                         // The slot must be filled before the index is incremented, or every entry
                         // would shift by one.
@@ -338,7 +337,7 @@ namespace TelriVio.CIslem
                         if (nMAKBUZNO < 0)
                             nMAKBUZNO = 0;
                         // Each entry takes the same defaults and field mapping as the application
-                        // query, including TOPLAM in both amount fields.
+                        // query.
                         tahsilatBilgisiType taksitplanbilgisi = new tahsilatBilgisiType();
                         taksitplanbilgisi.sicilNo = nSICILKODU.ToString();
                         taksitplanbilgisi.adSoyadUnvan = sADSOYADI;
@@ -349,7 +348,7 @@ namespace TelriVio.CIslem
                         taksitplanbilgisi.yilDonem = sYILDONEM;
                         taksitplanbilgisi.tahakkukTutar = dTOPLAM;
                         taksitplanbilgisi.gecikmeZammi = dGECIKME;
-                        taksitplanbilgisi.tahsilatTutar = dTOPLAM;
+                        taksitplanbilgisi.tahsilatTutar = dSONUCTOPLAM;
                         taksitplanbilgisi.aciklama = sACIKLAMA;
                         taksitPlanBilgisiList[durum] = taksitplanbilgisi;
                         durum++;
@@ -366,6 +365,7 @@ namespace TelriVio.CIslem
                 yapilandirmaTurSorgulaCType.belediyeKodu = sorgukriteri.belediyeKodu;
                 yapilandirmaTurSorgulaCType.sonucKodu = sonuc.sonucKodu;
                 yapilandirmaTurSorgulaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
+                if (kent.hataKodu == 0) yapilandirmaTurSorgulaCType.tahsilatListesi = taksitPlanBilgisiList;
                 return yapilandirmaTurSorgulaCType;
             }
         }
