@@ -34,6 +34,7 @@ namespace Oracle.DataAccess.Client
     public class OracleConnection : IDisposable
     {
         internal readonly MySqlConnection Baglanti;
+        internal OracleTransaction Islem;
 
         public OracleConnection(string connectionString)
         {
@@ -43,6 +44,13 @@ namespace Oracle.DataAccess.Client
         public void Open()
         {
             Baglanti.Open();
+        }
+
+        /// <summary>As in ODP.NET, the connection's commands run in the transaction until it ends.</summary>
+        public OracleTransaction BeginTransaction()
+        {
+            Islem = new OracleTransaction(this, Baglanti.BeginTransaction());
+            return Islem;
         }
 
         public void Dispose()
@@ -80,6 +88,8 @@ namespace Oracle.DataAccess.Client
         internal MySqlCommand Komut()
         {
             MySqlCommand komut = new MySqlCommand(Uyarla(sql), baglanti.Baglanti);
+            if (baglanti.Islem != null)
+                komut.Transaction = baglanti.Islem.MySqlIslem;
             foreach (OracleParameter p in Parameters)
                 komut.Parameters.AddWithValue("@" + p.ParameterName, p.Value ?? DBNull.Value);
             return komut;
@@ -99,6 +109,31 @@ namespace Oracle.DataAccess.Client
 
         public void Dispose()
         {
+        }
+    }
+
+    public class OracleTransaction : IDisposable
+    {
+        private readonly OracleConnection baglanti;
+        internal readonly MySqlTransaction MySqlIslem;
+
+        internal OracleTransaction(OracleConnection conn, MySqlTransaction islem)
+        {
+            baglanti = conn;
+            MySqlIslem = islem;
+        }
+
+        public void Commit()
+        {
+            MySqlIslem.Commit();
+            baglanti.Islem = null;
+        }
+
+        /// <summary>Rolls back what is not committed.</summary>
+        public void Dispose()
+        {
+            MySqlIslem.Dispose();
+            baglanti.Islem = null;
         }
     }
 

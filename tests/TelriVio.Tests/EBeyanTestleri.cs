@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using BKKGWS;
 using DorlezaDestek.WS;
 using Xunit;
@@ -64,6 +65,31 @@ namespace TelriVio.Tests
         }
 
         [Fact]
+        public void DeclarationsFiledAtOnceEachGetTheirOwnNumber()
+        {
+            islemSonucType[] cevaplar = AyniAnda(8, () => Servis.tasinmazBeyanYap(Beyan()));
+
+            Assert.All(cevaplar, c => Assert.Equal("0000", c.sonucKodu));
+            Assert.Equal(8, Sorgula(Servis).eBeyanListesi.Select(b => b.beyanNo).Distinct().Count());
+        }
+
+        [Fact]
+        public void ADeclarationWhosePropertyRowCannotBeWrittenLeavesNoRow()
+        {
+            TestVt.Calistir("DROP TRIGGER IF EXISTS TASINMAZBEYANEMLAK_RET",
+                "CREATE TRIGGER TASINMAZBEYANEMLAK_RET BEFORE INSERT ON TASINMAZBEYANEMLAK FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Yazilamadi'");
+            try
+            {
+                Assert.Equal("101", Servis.tasinmazBeyanYap(Beyan()).sonucKodu);
+            }
+            finally
+            {
+                TestVt.Calistir("DROP TRIGGER TASINMAZBEYANEMLAK_RET");
+            }
+            Assert.Equal(0L, Convert.ToInt64(TestVt.Deger("SELECT COUNT(*) FROM TASINMAZBEYAN WHERE KISITCKIMLIKNO = '" + Tc + "'")));
+        }
+
+        [Fact]
         public void ADeclarationWithoutItsNeighbourhoodIsRefusedAndNotWritten()
         {
             tasinmazBeyanType beyan = Beyan();
@@ -99,6 +125,19 @@ namespace TelriVio.Tests
             Assert.Equal(new decimal?[] { 135.75m, 1, 8, 16.97m }, new[] { binaBilgileri.binaMetreKare, binaBilgileri.binaPay, binaBilgileri.binaPayda, binaBilgileri.binaPayMetreKare });
             Assert.Equal(true, binaBilgileri.asansorVarmi);
             Assert.Equal(false, binaBilgileri.kaloriferVarmi);
+        }
+
+        [Fact]
+        public void EBeyanSorgulaReadsADeclarationFiledWithoutTitleDeedDetails()
+        {
+            tasinmazBeyanType beyan = Beyan();
+            beyan.beyanaKonuTasinmazTapuBilgileri = null;
+            Servis.tasinmazBeyanYap(beyan);
+
+            eBeyanSorgulamaCType cevap = Sorgula(Servis);
+
+            Assert.Equal("0000", cevap.sonucKodu);
+            Assert.Equal(default(DateTime), Assert.Single(cevap.eBeyanListesi).tasinmazBeyani.beyanaKonuTasinmazTapuBilgileri.iktisapTarihi);
         }
 
         [Fact]

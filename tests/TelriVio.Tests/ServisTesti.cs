@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Threading;
 using DorlezaWSBroker.V3;
 
 namespace TelriVio.Tests
@@ -15,6 +18,19 @@ namespace TelriVio.Tests
             istek.kullaniciAdi = "1";
             istek.sifre = "1";
             return istek;
+        }
+
+        /// <summary>Makes the call on the given number of threads, all let go at the same moment.</summary>
+        protected static T[] AyniAnda<T>(int adet, Func<T> cagri)
+        {
+            T[] cevaplar = new T[adet];
+            using (Barrier baslangic = new Barrier(adet))
+            {
+                Thread[] iplikler = Enumerable.Range(0, adet).Select(i => new Thread(() => { baslangic.SignalAndWait(); cevaplar[i] = cagri(); })).ToArray();
+                foreach (Thread iplik in iplikler) iplik.Start();
+                foreach (Thread iplik in iplikler) iplik.Join();
+            }
+            return cevaplar;
         }
     }
 }

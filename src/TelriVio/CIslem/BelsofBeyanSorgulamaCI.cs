@@ -208,7 +208,8 @@ namespace TelriVio.CIslem
                         tasinmazTapubilgileriType.parsel = ObjeDonustur.KentString(tablo.Rows[sayac]["PARSEL"]);
                         tasinmazTapubilgileriType.ciltNo = ObjeDonustur.KentString(tablo.Rows[sayac]["CILTNO"]);
                         tasinmazTapubilgileriType.sayfaNo = ObjeDonustur.KentString(tablo.Rows[sayac]["SAYFANO"]);
-                        tasinmazTapubilgileriType.iktisapTarihi = ObjeDonustur.KentDate(tablo.Rows[sayac]["IKTISAPTARIHI"]).Value;
+                        if (ObjeDonustur.KentString(tablo.Rows[sayac]["IKTISAPTARIHI"]) != "")
+                            tasinmazTapubilgileriType.iktisapTarihi = ObjeDonustur.KentDate(tablo.Rows[sayac]["IKTISAPTARIHI"]).Value;
                         tasinmazBeyanType.beyanaKonuTasinmazTapuBilgileri = tasinmazTapubilgileriType;
 
                         if (ObjeDonustur.KentDecimal(tabloBeyan.Rows[0]["BINAMETREKARE"]) > 0)
@@ -338,7 +339,8 @@ namespace TelriVio.CIslem
                         tasinmazTapubilgileriType.ciltNo = ObjeDonustur.KentString(tablo.Rows[sayac]["CILTNO"]);
                         tasinmazTapubilgileriType.sayfaNo = ObjeDonustur.KentString(tablo.Rows[sayac]["SAYFANO"]);
 
-                        tasinmazTapubilgileriType.iktisapTarihi = ObjeDonustur.KentDate(tablo.Rows[sayac]["IKTISAPTARIHI"]).Value;
+                        if (ObjeDonustur.KentString(tablo.Rows[sayac]["IKTISAPTARIHI"]) != "")
+                            tasinmazTapubilgileriType.iktisapTarihi = ObjeDonustur.KentDate(tablo.Rows[sayac]["IKTISAPTARIHI"]).Value;
                         cevreTemizlikBeyanType.beyanaKonuTasinmazTapuBilgileri = tasinmazTapubilgileriType;
 
                         eBeyanType.cevreTemizlikBeyani = cevreTemizlikBeyanType;
@@ -446,7 +448,8 @@ namespace TelriVio.CIslem
                         tasinmazTapubilgileriType.ciltNo = ObjeDonustur.KentString(tablo.Rows[sayac]["CILTNO"]);
                         tasinmazTapubilgileriType.sayfaNo = ObjeDonustur.KentString(tablo.Rows[sayac]["SAYFANO"]);
 
-                        tasinmazTapubilgileriType.iktisapTarihi = ObjeDonustur.KentDate(tablo.Rows[sayac]["IKTISAPTARIHI"]).Value;
+                        if (ObjeDonustur.KentString(tablo.Rows[sayac]["IKTISAPTARIHI"]) != "")
+                            tasinmazTapubilgileriType.iktisapTarihi = ObjeDonustur.KentDate(tablo.Rows[sayac]["IKTISAPTARIHI"]).Value;
                         ilanReklamBeyanType.beyanaKonuTasinmazTapuBilgileri = tasinmazTapubilgileriType;
 
                         eBeyanType.ilanReklamBeyani = ilanReklamBeyanType;

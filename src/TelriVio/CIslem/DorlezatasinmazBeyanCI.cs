@@ -13,6 +13,10 @@ namespace TelriVio.CIslem
     /// </summary>
     public class DorlezatasinmazBeyanCI
     {
+        // Held from the Max(ID) read through the inserts, so that two declarations never get the
+        // same ID.
+        private static readonly object beyanKilidi = new object();
+
         public islemSonucType tasinmazBeyanYap(tasinmazBeyanType sorgukriteri)
         {
             Kent kentVeri = new Kent();
@@ -137,10 +141,12 @@ namespace TelriVio.CIslem
                 int V_KALORIFERVARMI = 0;
 
                 DataTable dtEVAKNO;
+                bool kilitAlindi = false;
 
                 #endregion
                 try
                 {
+                    System.Threading.Monitor.Enter(beyanKilidi, ref kilitAlindi);
                     dtEVAKNO = DorlezaDestek.WS.Vt.VtIslem.ExecuteReader("SELECT MAX(ID) ID FROM TASINMAZBEYAN");
                     Int64 V_ID = ObjeDonustur.KentLong(dtEVAKNO.Rows[0][0]) + 1;
 
@@ -375,7 +381,7 @@ namespace TelriVio.CIslem
                ) 
                  VALUES(" + V_ID + "," + SqlVtIslem.SqlKolonEkle(V_BEYANTURU) + "," + SqlVtIslem.SqlKolonEkle(V_TASINMAZBEYANTURU) + "," + SqlVtIslem.SqlKolonEkle(V_BASVURUACIKLAMA) + "," + SqlVtIslem.SqlKolonEkle(V_SONKAYITTARIHI) + "," + SqlVtIslem.SqlKolonEkle(V_KISITBASTARIHI) + "," + SqlVtIslem.SqlKolonEkle(V_MUAFBASYILI) + "," + SqlVtIslem.SqlKolonEkle(V_MUAFSURESIYIL) + "," + SqlVtIslem.SqlKolonEkle(V_VERENKISIADI) + "," + SqlVtIslem.SqlKolonEkle(V_VERENKISISOYADI) + "," + SqlVtIslem.SqlKolonEkle(V_VERENTELEFONTURU)  + "," + SqlVtIslem.SqlKolonEkle(V_VERENULKEKODU) + "," + SqlVtIslem.SqlKolonEkle(V_VERENTELEFONNO) + "," + SqlVtIslem.SqlKolonEkle(V_EPOSTA) + "," + SqlVtIslem.SqlKolonEkle(V_VERENSIFAT) + "," + SqlVtIslem.SqlKolonEkle(V_KISITURU) + "," + SqlVtIslem.SqlKolonEkle(V_KISITCKIMLIKNO)  + "," + SqlVtIslem.SqlKolonEkle(V_KONUGERCEKKISIADI) + "," + SqlVtIslem.SqlKolonEkle(V_KONUGERCEKKISISOYADI) + "," + SqlVtIslem.SqlKolonEkle(V_KONUTUZELKISIVERGIDAIRESI) + "," + SqlVtIslem.SqlKolonEkle(V_KONUTUZELKISIUNVAN) + "," + SqlVtIslem.SqlKolonEkle(V_KONUTELEFONTURU)  + "," + SqlVtIslem.SqlKolonEkle(V_KONUULKEKODU) + "," + SqlVtIslem.SqlKolonEkle(V_KONUTELEFONNO) + "," + SqlVtIslem.SqlKolonEkle(V_ILETISIMADRES) + "," + SqlVtIslem.SqlKolonEkle(V_MNVIADRESNO) + "," + SqlVtIslem.SqlKolonEkle(V_ISYERIADRES)  + "," + SqlVtIslem.SqlKolonEkle(V_ISYERIADRESNO) + "," + SqlVtIslem.SqlKolonEkle(V_KONUEPOSTA) + "," + SqlVtIslem.SqlKolonEkle(V_MAHALLEKODU) + "," + SqlVtIslem.SqlKolonEkle(V_MAHALLEADI) + "," + SqlVtIslem.SqlKolonEkle(V_SOKAKKODU) + "," + SqlVtIslem.SqlKolonEkle(V_SOKAKADI) + "," + SqlVtIslem.SqlKolonEkle(V_DISKAPINO)  + "," + SqlVtIslem.SqlKolonEkle(V_ICKAPINO) + "," + SqlVtIslem.SqlKolonEkle(V_SITEADI) + "," + SqlVtIslem.SqlKolonEkle(V_BLOK) + "," + SqlVtIslem.SqlKolonEkle(V_KAT) + "," + SqlVtIslem.SqlKolonEkle(V_NVIADRESNO)  + "," + SqlVtIslem.SqlKolonEkle(V_ACIKADRES) + "," + SqlVtIslem.SqlKolonEkle(V_TAKBISVERISIMI) + "," + SqlVtIslem.SqlKolonEkle(V_PAFTANO) + "," + SqlVtIslem.SqlKolonEkle(V_ADA) + "," + SqlVtIslem.SqlKolonEkle(V_PARSEL) + "," + SqlVtIslem.SqlKolonEkle(V_CILTNO)  + "," + SqlVtIslem.SqlKolonEkle(V_SAYFANO) + "," + SqlVtIslem.SqlKolonEkle(V_IKTISAPTARIHI) + "," + SqlVtIslem.SqlKolonEkle(V_ADINAISLEMYAPILANTUR) + "," + SqlVtIslem.SqlKolonEkle(V_ISLEMYAPANTUR) + "," + SqlVtIslem.SqlKolonEkle(V_ADINAISLEMYAPILANTCKIMLIKNO)  + "," + SqlVtIslem.SqlKolonEkle(V_ADINAISLEMYAPILANADI) + "," + SqlVtIslem.SqlKolonEkle(V_ADINAISLEMYAPILANSOYADI) + "," + SqlVtIslem.SqlKolonEkle(V_ADINAISLEMYAPILANDOGUMTARIHI)  + "," + SqlVtIslem.SqlKolonEkle(V_ILKKAYITKULLANICIID)  + "," + SqlVtIslem.SqlKolonEkle(V_ILKKAYITTARIHI)  + "," + SqlVtIslem.SqlKolonEkle(V_SONKAYITKULLANICIID)  + "," + SqlVtIslem.SqlKolonEkle(V_SONKAYITTARIHI)  + "," + SqlVtIslem.SqlKolonEkle(V_LINKID)  + "," + SqlVtIslem.SqlKolonEkle(V_LOGISLEMNO)+ " )";
 
-                    VtIslem.ExecuteNonQuery(V_SQL);
+                    string V_SQLBEYAN = V_SQL;
 
 
                     V_SQL = @"INSERT INTO TASINMAZBEYANEMLAK (
@@ -389,7 +395,8 @@ namespace TelriVio.CIslem
                        LOGISLEMNO) 
                  VALUES(" + V_ID + "," + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentDecimal(V_ARSAALANI)) + "," + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentDecimal(V_ARSAPAY)) + "," + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentDecimal(V_ARSAPAYDA)) + "," + SqlVtIslem.SqlKolonEkle(V_ARAZICINSI) + "," + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentDecimal(V_BINAMETREKARE)) + "," + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentDecimal(V_BINAPAY)) + "," + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentDecimal(V_BINAPAYDA)) + "," + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentDecimal(V_BINAPAYMETREKARE)) + "," + SqlVtIslem.SqlKolonEkle(V_INSAATBITIMTARIHI) + "," + SqlVtIslem.SqlKolonEkle(V_INSAATTURUKODU) + "," + SqlVtIslem.SqlKolonEkle(V_INSAATTURUADI) + "," + SqlVtIslem.SqlKolonEkle(V_INSAATSINIFIKODU) + "," + SqlVtIslem.SqlKolonEkle(V_INSAATSINIFIADI) + "," + SqlVtIslem.SqlKolonEkle(V_KULLANIMSEKLIKODU) + "," + SqlVtIslem.SqlKolonEkle(V_KULLANIMSEKLIADI) + ","
                        + SqlVtIslem.SqlKolonEkle(V_ASANSORVARMI) + "," + SqlVtIslem.SqlKolonEkle(V_KALORIFERVARMI) + "," + SqlVtIslem.SqlKolonEkle(V_ILKKAYITKULLANICIID) + "," + SqlVtIslem.SqlKolonEkle(V_ILKKAYITTARIHI) + "," + SqlVtIslem.SqlKolonEkle(V_SONKAYITKULLANICIID) + "," + SqlVtIslem.SqlKolonEkle(V_SONKAYITTARIHI) + "," + SqlVtIslem.SqlKolonEkle(V_LINKID) + "," + SqlVtIslem.SqlKolonEkle(V_LOGISLEMNO) + " )";
-                    VtIslem.ExecuteNonQuery(V_SQL);
+                    // The declaration and its property row are written together, or neither.
+                    VtIslem.ExecuteNonQueryTransaction(V_SQLBEYAN, V_SQL);
 
 
                 }
@@ -402,6 +409,10 @@ namespace TelriVio.CIslem
                     islemsonucType.sonucKodu = hsonüç.sonucKodu;
                     islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
                     return islemsonucType;
+                }
+                finally
+                {
+                    if (kilitAlindi) System.Threading.Monitor.Exit(beyanKilidi);
                 }
                 hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                 islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;

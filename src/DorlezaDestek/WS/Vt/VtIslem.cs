@@ -53,6 +53,22 @@ namespace DorlezaDestek.WS.Vt
             return ExecuteNonQuery(sql, new List<OracleParameter>());
         }
 
+        /// <summary>
+        /// Runs the statements on one connection in one transaction: either all of them are kept,
+        /// or, when one throws, none of them.
+        /// </summary>
+        public static void ExecuteNonQueryTransaction(params string[] sqller)
+        {
+            using (OracleConnection baglanti = Baglan())
+            using (OracleTransaction islem = baglanti.BeginTransaction())
+            {
+                foreach (string sql in sqller)
+                    using (OracleCommand komut = new OracleCommand(sql, baglanti))
+                        komut.ExecuteNonQuery();
+                islem.Commit();
+            }
+        }
+
         public static int ExecuteNonQuery(string sql, List<OracleParameter> parametreler)
         {
             using (OracleConnection baglanti = Baglan())
