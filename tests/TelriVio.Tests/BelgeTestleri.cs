@@ -83,6 +83,11 @@ namespace TelriVio.Tests
 
         private emlakRayicBelgeSorgulaCType Sertifika(string tc, string beyanNo)
         {
+            return Servis.emlakRayicBelgeSorgula(SertifikaIstegi(tc, beyanNo));
+        }
+
+        private static emlakRayicBelgeSorgulaGType SertifikaIstegi(string tc, string beyanNo)
+        {
             TestVt.Calistir("DELETE FROM BVKSICIL WHERE ID IN (9001, 9002) OR TCKIMLIKNO IN (90000000011, 90000000012)",
                 "DELETE FROM BVKBEYAN", "DELETE FROM V_BVKBORC", "DELETE FROM V_NUMBAGIMSIZ", "DELETE FROM EMLAKGENELPARAMETRE",
                 "DELETE FROM V_EMLAKBEYANHESAP WHERE BVKBEYANID IN (9001, 9002, 9003)",
@@ -96,7 +101,7 @@ namespace TelriVio.Tests
             istek.tcKimlikNo = tc;
             istek.beyanNo = beyanNo;
             istek.belgeninVerilecegiKurum = "Tapu Mudurlugu";
-            return Servis.emlakRayicBelgeSorgula(istek);
+            return istek;
         }
 
         [Fact]
@@ -110,6 +115,17 @@ namespace TelriVio.Tests
             Assert.Contains("Belgenin Verilecegi Kurum: Tapu Mudurlugu", metin);
             Assert.Contains("Sicil Kodu: 9501", metin);
             Assert.Equal(cevap.belge, TestVt.Deger("SELECT BELGE FROM EMOBEMLAKRAYIC WHERE BARKOD LIKE 'BL_012%' AND TCNO = '90000000011' AND KODU = 9501"));
+        }
+
+        [Fact]
+        public void CertificatesAskedForAtOnceEachGetTheirOwnBarcodeAndRecord()
+        {
+            emlakRayicBelgeSorgulaGType istek = SertifikaIstegi("90000000011", "9001");
+
+            emlakRayicBelgeSorgulaCType[] cevaplar = AyniAnda(8, () => Servis.emlakRayicBelgeSorgula(istek));
+
+            Assert.All(cevaplar, c => Assert.Equal("0000", c.sonucKodu));
+            Assert.Equal(8L, System.Convert.ToInt64(TestVt.Deger("SELECT COUNT(DISTINCT BARKOD) FROM EMOBEMLAKRAYIC WHERE TCNO = '90000000011'")));
         }
 
         [Fact]

@@ -46,7 +46,7 @@ namespace TelriVio.CIslem
             {
                 string sqlKomut = "";
 
-                if (sorgukriteri.barkodNo.Substring(0, 5) =="BL_01")
+                if (ObjeDonustur.KentString(sorgukriteri.barkodNo).StartsWith("BL_01"))
                 {
                     sqlKomut = @"SELECT ID, BARKOD, BVKSICILID, KODU, TCNO, TARIH, SAAT, AD, SOYAD, BELGE
                     FROM EMOBEMLAKRAYIC M  WHERE BARKOD=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.barkodNo) + " AND TCNO=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.tcKimlikNo) + "";
@@ -127,7 +127,7 @@ namespace TelriVio.CIslem
             }
             try
             {
-                if (sorgukriteri.barkodNo.Substring(0, 5) == "BL_01")
+                if (ObjeDonustur.KentString(sorgukriteri.barkodNo).StartsWith("BL_01"))
                     return barkodluBelgeDogrula(new barkodluBelgeDogrulaGType { belediyeKodu = sorgukriteri.belediyeKodu, kullaniciAdi = sorgukriteri.kullaniciAdi, sifre = sorgukriteri.sifre, barkodNo = sorgukriteri.barkodNo, tcKimlikNo = sorgukriteri.tcKimlikNo });
                 string sqlKomut = @"SELECT ID, BARKOD, PERSONELTIPI, MAASID, TCNO, TARIH, SAAT, AD, SOYAD,  BELGE
                   FROM EMOB_PERSONELMAAS M  WHERE BARKOD=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.barkodNo) + " AND TCNO=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.tcKimlikNo) + "";

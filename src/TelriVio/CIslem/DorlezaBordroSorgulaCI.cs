@@ -19,6 +19,10 @@ namespace TelriVio.CIslem
     /// </summary>
     public class DorlezaBordroSorgulaCI
     {
+        // Held from the EMOB_PERSONELMAAS lookup through the writes, so that two first requests
+        // for one payslip neither read the same Max(ID) nor add two records.
+        private static readonly object personelMaasKilidi = new object();
+
         /// <summary>
         /// Returns the list of payroll periods published online, but only when ayar is
         /// "EbordroDonemSorgulama". Any other ayar value skips the query, so hataKodu stays 0 and
@@ -287,6 +291,7 @@ namespace TelriVio.CIslem
 
             decimal kisiborcu = 0;
             string strVt = "";
+            bool kilitAlindi = false;
 
 
             try
@@ -1522,20 +1527,22 @@ namespace TelriVio.CIslem
                     reportRapor.SetParameterValue("PARAMBARKOD", bkod);
 
 
-                        // If Prepare returns false, nothing is exported. ReadAllBytes then reads
-                        // whatever file is already at the output path, or throws if there is none.
+                        // If Prepare returns false, nothing is exported and the request ends with
+                        // code 4, rather than reading a file left at the output path earlier.
                         if (reportRapor.Prepare())
                         {                            
-                            // This export object replaces the one created above. Disposal at the
-                            // end of the using block closes the export before the file is read
-                            // back.
-                            using (pdfExport = new FastReport.Export.Pdf.PDFExport())
+                            // The export object created above. Disposal at the end of the using
+                            // block closes the export before the file is read back.
+                            using (pdfExport)
                             {
                                 reportRapor.Export(pdfExport, bagla);
                             }
                         }
+                        else
+                            throw new Exception("Bordro raporu hazırlanamadı: " + secPath);
 
                     reportRapor.Dispose();
+                    resim.Dispose();
 
                     pdfExport.Dispose();
 
@@ -1546,6 +1553,7 @@ namespace TelriVio.CIslem
                     // One EMOB_PERSONELMAAS record is kept per staff type and unit record id. A
                     // repeat request reuses that record and refreshes it, rather than adding a new
                     // one.
+                    System.Threading.Monitor.Enter(personelMaasKilidi, ref kilitAlindi);
                     strVt = " SELECT  ID FROM  EMOB_PERSONELMAAS " +
                             " WHERE PERSONELTIPI = " + SqlVtIslem.SqlKolonEkle(personelTip) +
                             " AND MAASID = " + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
@@ -1555,7 +1563,7 @@ namespace TelriVio.CIslem
                     if (id == 0)
                     {
                         // The new id is the current maximum plus one. This only takes effect in
-                        // the insert below; no sequence is used.
+                        // the insert below; no sequence is used, personelMaasKilidi keeps it apart.
                         strVt = " SELECT  Max(ID)  FROM  EMOB_PERSONELMAAS ";
                         id = ObjeDonustur.KentLong(VtIslem.ExecuteScalar(strVt));
                         id++;
@@ -1596,6 +1604,10 @@ namespace TelriVio.CIslem
                 // as a written PDF or an inserted row, is not undone.
                 kentler.hataKodu = 4;
                 kentler.hataAciklama = System.Convert.ToString(ex);
+            }
+            finally
+            {
+                if (kilitAlindi) System.Threading.Monitor.Exit(personelMaasKilidi);
             }
             dSonuc = objSonuc.sonucIslem(kentler.hataKodu, kentler.hataAciklama);
             cVeri.belediyeKodu = sorgukriteri.belediyeKodu;
@@ -1669,7 +1681,7 @@ namespace TelriVio.CIslem
                              WHEN 4 THEN LPAD(x.YILI ,4,0) || '-'|| 'Nisan'
                              WHEN 5 THEN LPAD(x.YILI ,4,0) || '-'|| 'Mayıs'
                              WHEN 6 THEN LPAD(x.YILI ,4,0) || '-'|| 'Haziran'
-                             WHEN 7 THEN LPAD(x.YILI ,4,0) || '-'|| 'Temuz'
+                             WHEN 7 THEN LPAD(x.YILI ,4,0) || '-'|| 'Temmuz'
                              WHEN 8 THEN LPAD(x.YILI ,4,0) || '-'|| 'Ağustos'
                              WHEN 9 THEN LPAD(x.YILI ,4,0) || '-'|| 'Eylül'
                              WHEN 10 THEN LPAD(x.YILI ,4,0) || '-'|| 'Ekim'

@@ -12,6 +12,11 @@ namespace TelriVio.CIslem
     /// </summary>
     public class EmlakRayicBelgeSorgulacCI
     {
+        // Held while the time stamp is taken, and from the Max(ID) read through the writes, so
+        // that two requests get neither the same barcode nor the same ID.
+        private static readonly object rayicKilidi = new object();
+        private static long sonTicks;
+
         public emlakRayicBelgeSorgulaCType EmlakRayicBelgeSorgula(emlakRayicBelgeSorgulaGType sorgukriteri)
         {
             string tcKimlikNo = sorgukriteri.tcKimlikNo;
@@ -70,6 +75,7 @@ namespace TelriVio.CIslem
             string SOYAD = "";
 
             string SQL = "";
+            bool kilitAlindi = false;
 
             try
             {
@@ -174,7 +180,11 @@ namespace TelriVio.CIslem
                     // BARKOD are written only into the first row.
                     dt.TableName = "EmlakRayic";
 
-                    string ticks = global::Kent.Common.ObjeDonustur.KentString(DateTime.Now.Ticks);
+                    // Each request takes a tick count at least 100000 ticks (10 ms) after the one
+                    // before, so that the 13 digits kept below differ between requests.
+                    long yeniTicks;
+                    lock (rayicKilidi) { yeniTicks = Math.Max(DateTime.Now.Ticks, sonTicks + 100000); sonTicks = yeniTicks; }
+                    string ticks = global::Kent.Common.ObjeDonustur.KentString(yeniTicks);
                     // Keeps only the first 13 digits of the tick count; current tick values have
                     // more digits, so Substring does not throw here, and this stamp is reused in
                     // the barcode and file name.
@@ -185,8 +195,7 @@ namespace TelriVio.CIslem
                     string belrerabelediyeKodu = global::Kent.Common.ObjeDonustur.KentString(System.Configuration.ConfigurationSettings.AppSettings["belrerabelediyeKodu"]);
 
                     // Barcode is "BL_01", the configured municipality code, then the first 13 tick
-                    // digits padded to 13, so two requests within the same tick prefix get the
-                    // same barcode and file name.
+                    // digits padded to 13.
                     string barkod = "BL_01" + belrerabelediyeKodu + global::Kent.Common.ObjeDonustur.KentString(tarihDetay).PadLeft(13, '0');
                     string QRCODE = "barkodlubelgedogrulama://barkod:" + barkod + ";tckn:" + global::Kent.Common.ObjeDonustur.KentString(tcKimlikNo);
                     DateTime? TARIH = global::Kent.Common.ObjeDonustur.KentDate(DateTime.Now);
@@ -235,9 +244,10 @@ namespace TelriVio.CIslem
                     string PathGorsel = pathForm + "Belediyelogo.png";
                     // The logo is optional: without the file, or without a "Belediyelogo" object
                     // in the template, the report is built without it.
+                    System.Drawing.Image image = null;
                     if (System.IO.File.Exists(PathGorsel))
                     {
-                        var image = System.Drawing.Image.FromFile(pathForm + "Belediyelogo.png");
+                        image = System.Drawing.Image.FromFile(pathForm + "Belediyelogo.png");
                         FastReport.PictureObject o = (FastReport.PictureObject)myReport.FindObject("Belediyelogo");
                         if (o != null)
                             o.Image = image;
@@ -249,14 +259,15 @@ namespace TelriVio.CIslem
                     // prepare the report
                     if (myReport.Prepare())
                     {
-                        // create an instance of PdfExport object
-                        using (pdfExport = new FastReport.Export.Pdf.PDFExport())
+                        // the PdfExport object created above
+                        using (pdfExport)
                             pdfExport.Export(myReport, outputPath);
 
                     }
 
                     myReport.Dispose();
                     pdfExport.Dispose();
+                    if (image != null) image.Dispose();
                     #endregion
 
                     #region 8-) OLUŞTURULAN BELGENİN VERİLERİNİN KENT'e GÖNDERİLMESİ
@@ -268,6 +279,7 @@ namespace TelriVio.CIslem
                     #region 9-) Kayıt Ad Soyad Kimlik Bilgileri Alınıyor
                     Int64 ID;
 
+                    System.Threading.Monitor.Enter(rayicKilidi, ref kilitAlindi);
                     SQL = " SELECT  Max(ID)  FROM  EMOBEMLAKRAYIC ";
                     ID = 0;
                     // The new ID is MAX(ID)+1 read before the insert; an empty table gives 0 here
@@ -313,6 +325,10 @@ namespace TelriVio.CIslem
                 // Hatası".
                 Kent.hataKodu = 4;	//Hata Kodu 4->Sistem Hatası
                 Kent.hataAciklama = Convert.ToString(ex);
+            }
+            finally
+            {
+                if (kilitAlindi) System.Threading.Monitor.Exit(rayicKilidi);
             }
 
             // Reached on success with hataKodu still 0, which maps to "0000", or after the catch
