@@ -1,5 +1,5 @@
 // Plain stand-in for the FastReport report engine (not served by NuGet), written from its two
-// callers (DorlezaBordroSorgulaCI, EmlakRayicBelgeSorgulacCI). It reads a small subset of the
+// callers (DorlezaBordroSorgulaCI, EmlakRayicBelgeSorgulaCI). It reads a small subset of the
 // .frx template XML and fills its texts:
 //   <Report>
 //     <Dictionary>

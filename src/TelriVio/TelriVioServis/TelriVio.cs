@@ -266,12 +266,9 @@ namespace TelriVio.TelriVioServis
             throw new NotImplementedException();
         }
 
-        /// <summary>
-        /// The worker class name is used exactly as written.
-        /// </summary>
         emlakRayicBelgeSorgulaCType IBelediyePortTypeBindingV3.emlakRayicBelgeSorgula(emlakRayicBelgeSorgulaGType emlakRayicBelgeSorgulaG)
         {
-            return new EmlakRayicBelgeSorgulacCI().EmlakRayicBelgeSorgula(emlakRayicBelgeSorgulaG);
+            return new EmlakRayicBelgeSorgulaCI().EmlakRayicBelgeSorgula(emlakRayicBelgeSorgulaG);
         }
 
         /// <summary>
@@ -576,7 +573,7 @@ namespace TelriVio.TelriVioServis
         {
             islemSonucType islemSonuc = new islemSonucType();
 
-            islemSonuc = new DorlezatasinmazBeyanCI().tasinmazBeyanYap(tasinmazBeyanG);
+            islemSonuc = new DorlezaTasinmazBeyanCI().tasinmazBeyanYap(tasinmazBeyanG);
 
             return islemSonuc;
         }
@@ -664,13 +661,12 @@ namespace TelriVio.TelriVioServis
         }
 
         /// <summary>
-        /// Restructuring application: this call writes, while the next two only read. All three use
-        /// DorlezaYapilantirmaCI, whose name is used exactly as written.
+        /// Restructuring application; it and the next two use DorlezaYapilandirmaCI.
         /// </summary>
         yapilandirmaBasvuruCType IBelediyePortTypeBindingV3.yapilandirmaBasvuru(yapilandirmaBasvuruGType yapilandirmaBasvuruG)
         {
             var result = new yapilandirmaBasvuruCType();
-            var yapilanditmaBasvuru = new DorlezaYapilantirmaCI();
+            var yapilanditmaBasvuru = new DorlezaYapilandirmaCI();
             result = yapilanditmaBasvuru.yapilandirmaBasvuru(yapilandirmaBasvuruG);
             return result;
         }
@@ -678,7 +674,7 @@ namespace TelriVio.TelriVioServis
         yapilandirmaBasvuruSorgulamaCType IBelediyePortTypeBindingV3.yapilandirmaBasvuruSorgula(kisiselSorgulamaGType yapilandirmaBasvuruSorgulamaG)
         {
             yapilandirmaBasvuruSorgulamaCType result = new yapilandirmaBasvuruSorgulamaCType();
-            result = new DorlezaYapilantirmaCI().yapilandirmaBasvuruSorgula(yapilandirmaBasvuruSorgulamaG);
+            result = new DorlezaYapilandirmaCI().yapilandirmaBasvuruSorgula(yapilandirmaBasvuruSorgulamaG);
             return result;
         }
 
@@ -688,7 +684,7 @@ namespace TelriVio.TelriVioServis
         yapilandirmaTurSorgulaCType IBelediyePortTypeBindingV3.yapilandirmaTurSorgula(yapilandirmaTurSorgulaGType yapilandirmaTurSorgulaG)
         {
             yapilandirmaTurSorgulaCType result = new yapilandirmaTurSorgulaCType();
-            result = new DorlezaYapilantirmaCI().yapilandirmaTurSorgula(yapilandirmaTurSorgulaG);
+            result = new DorlezaYapilandirmaCI().yapilandirmaTurSorgula(yapilandirmaTurSorgulaG);
             return result;
         }
 

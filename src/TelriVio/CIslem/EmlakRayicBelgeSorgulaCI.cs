@@ -10,7 +10,7 @@ namespace TelriVio.CIslem
     /// Serves one certificate request: settings checks first, then taxpayer lookup, debt check and
     /// declaration load, then the PDF is built, returned in belge and stored with its barcode.
     /// </summary>
-    public class EmlakRayicBelgeSorgulacCI
+    public class EmlakRayicBelgeSorgulaCI
     {
         // Held while the time stamp is taken, and from the Max(ID) read through the writes, so
         // that two requests get neither the same barcode nor the same ID.

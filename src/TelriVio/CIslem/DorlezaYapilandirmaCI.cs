@@ -12,7 +12,7 @@ namespace TelriVio.CIslem
     /// Serves the three restructuring operations of the gateway. Each method checks the caller in
     /// the same order and answers with a result code and description built by Sonuc.sonucIslem.
     /// </summary>
-    public class DorlezaYapilantirmaCI
+    public class DorlezaYapilandirmaCI
     {
         /// <summary>
         /// Handles a restructuring application. The municipality code is checked first, then the

@@ -11,7 +11,7 @@ namespace TelriVio.CIslem
     /// <summary>
     /// Taşınmaz beyan kayıt ekleme
     /// </summary>
-    public class DorlezatasinmazBeyanCI
+    public class DorlezaTasinmazBeyanCI
     {
         // Held from the Max(ID) read through the inserts, so that two declarations never get the
         // same ID.
