@@ -36,15 +36,12 @@ namespace TelriVio.TelriVioServis
 
        
         /// <summary>
-        /// Land value lookup. The object built on the first line is always replaced by the worker's
-        /// result, so whatever DorlezaArsaRayicCI returns, including null, is what the gateway
-        /// receives.
+        /// Land value lookup. Whatever DorlezaArsaRayicCI returns, including null, is what the
+        /// gateway receives.
         /// </summary>
         arsaRayicBedelBilgisiCType IBelediyePortTypeBindingV3.arsaRayicBedelSorgula(arsaRayicBedelBilgisiGType arsaRayicBedelSorgulamaG)
         {
-            arsaRayicBedelBilgisiCType result = new arsaRayicBedelBilgisiCType();
-            result = new DorlezaArsaRayicCI().ArsaRayicSorgulaIslem(arsaRayicBedelSorgulamaG);
-            return result;
+            return new DorlezaArsaRayicCI().ArsaRayicSorgulaIslem(arsaRayicBedelSorgulamaG);
         }
 
         
@@ -59,9 +56,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         ayarOkuCType IBelediyePortTypeBindingV3.ayarOku(ayarOkuGType ayarOkuG)
         {
-            ayarOkuCType result = new ayarOkuCType();
-            result = new DorlezaAyarOku().ayarOku(ayarOkuG);
-            return result;
+            return new DorlezaAyarOku().ayarOku(ayarOkuG);
         }
 
       
@@ -71,9 +66,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         ayarOkuListeCType IBelediyePortTypeBindingV3.ayarOkuListe(ayarOkuGType ayarOkuListeG)
         {
-            ayarOkuListeCType result = new ayarOkuListeCType();
-            result = new DorlezaBordroSorgulaCI().BordroAyar(ayarOkuListeG);
-            return result;
+            return new DorlezaBordroSorgulaCI().BordroAyar(ayarOkuListeG);
         }
 
        
@@ -89,9 +82,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         barkodluBelgeDogrulaCType IBelediyePortTypeBindingV3.barkodluBelgeDogrula(barkodluBelgeDogrulaGType barkodluBelgeDogrulaG)
         {
-            barkodluBelgeDogrulaCType result = new barkodluBelgeDogrulaCType();
-            result = new BelgeDogrulaCI().barkodluBelgeDogrula(barkodluBelgeDogrulaG);
-            return result;
+            return new BelgeDogrulaCI().barkodluBelgeDogrula(barkodluBelgeDogrulaG);
         }
 
       
@@ -144,9 +135,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         beyanBilgileriSorgulamaCType IBelediyePortTypeBindingV3.beyanBilgisiSorgula(kisiselSorgulamaGType beyanBilgisiSorgulamaG)
         {
-            beyanBilgileriSorgulamaCType record = new beyanBilgileriSorgulamaCType();
-            record = new DorlezaBeyanSorgulaCI().BeyanSorgulaIslem(beyanBilgisiSorgulamaG);
-            return record;
+            return new DorlezaBeyanSorgulaCI().BeyanSorgulaIslem(beyanBilgisiSorgulamaG);
         }
 
        
@@ -184,9 +173,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         borcSorgulamaCType IBelediyePortTypeBindingV3.borcSorgula(kisiselSorgulamaGType borcSorgulamaG)
         {
-            borcSorgulamaCType result = new borcSorgulamaCType();
-            result = new DorlezaBorcSorgulaCI().borcSorgula(borcSorgulamaG);
-            return result;
+            return new DorlezaBorcSorgulaCI().borcSorgula(borcSorgulamaG);
         }
 
       
@@ -196,17 +183,13 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         bordroDonemSorgulaCType IBelediyePortTypeBindingV3.bordroDonemSorgula(kisiselSorgulamaGType bordroDonemSorgulaG)
         {
-            bordroDonemSorgulaCType result = new bordroDonemSorgulaCType();
-            result = new DorlezaBordroSorgulaCI().bordroDonemSorgula(bordroDonemSorgulaG);
-            return result;
+            return new DorlezaBordroSorgulaCI().bordroDonemSorgula(bordroDonemSorgulaG);
         }
 
        
         bordroSorgulaCType IBelediyePortTypeBindingV3.bordroSorgula(bordroSorgulaGType bordroSorgulaG)
         {
-            bordroSorgulaCType result = new bordroSorgulaCType();
-            result = new DorlezaBordroSorgulaCI().BordroSorgulaIslem(bordroSorgulaG);
-            return result;
+            return new DorlezaBordroSorgulaCI().BordroSorgulaIslem(bordroSorgulaG);
         }
 
        
@@ -277,9 +260,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         meclisGundemSorgulaCType IBelediyePortTypeBindingV3.encumenGundemSorgula(sorguParametreType encumenGundemSorgulaG)
         {
-            meclisGundemSorgulaCType record = new meclisGundemSorgulaCType();
-            record = new DorlezaEncumenCI().encumenGundemSorgula(encumenGundemSorgulaG);
-            return record;
+            return new DorlezaEncumenCI().encumenGundemSorgula(encumenGundemSorgulaG);
         }
 
         /// <summary>
@@ -288,16 +269,12 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         kararSorgulaCType IBelediyePortTypeBindingV3.encumenKararSorgula(kararSorgulaGType encumenKararSorgulaG)
         {
-            kararSorgulaCType record = new kararSorgulaCType();
-            record = new DorlezaEncumenCI().encumenKararSorgula(encumenKararSorgulaG);
-            return record;
+            return new DorlezaEncumenCI().encumenKararSorgula(encumenKararSorgulaG);
         }
 
         kararTarihSorgulaCType IBelediyePortTypeBindingV3.encumenKararTarihSorgula(kararTarihSorgulaGType encumenKararTarihSorgulaG)
         {
-            kararTarihSorgulaCType record = new kararTarihSorgulaCType();
-            record = new DorlezaEncumenCI().encumenKararTarihSorgula(encumenKararTarihSorgulaG);
-            return record;
+            return new DorlezaEncumenCI().encumenKararTarihSorgula(encumenKararTarihSorgulaG);
         }
 
         belediyeBilgilendirmeTurSorgulaCType IBelediyePortTypeBindingV3.ePostaBilgilendirmeTurleriSorgula(sorguParametreType epostaBilgilendirmeTurleriSorgulaG)
@@ -397,23 +374,17 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         insaatKullanimSekliCtype IBelediyePortTypeBindingV3.insaatKullanimSekliSorgula(sorguParametreType insaatKullanimSekliSorgulamaG)
         {
-            insaatKullanimSekliCtype result = new insaatKullanimSekliCtype();
-            result = new DorlezaInsaatSorgulaCI().InsaatKullanimSekliSorgula(insaatKullanimSekliSorgulamaG);
-            return result;
+            return new DorlezaInsaatSorgulaCI().InsaatKullanimSekliSorgula(insaatKullanimSekliSorgulamaG);
         }
 
         insaatSinifiSorgulamaCtype IBelediyePortTypeBindingV3.insaatSinifiSorgula(sorguParametreType insaatSinifiSorgulamaG)
         {
-            insaatSinifiSorgulamaCtype result = new insaatSinifiSorgulamaCtype();
-            result = new DorlezaInsaatSorgulaCI().InsaatSinifiSorgula(insaatSinifiSorgulamaG);
-            return result;
+            return new DorlezaInsaatSorgulaCI().InsaatSinifiSorgula(insaatSinifiSorgulamaG);
         }
 
         insaatTuruSorgulamaCtype IBelediyePortTypeBindingV3.insaatTuruSorgula(insaatTuruSorgulamaGType insaatTuruSorgulamaG)
         {
-            insaatTuruSorgulamaCtype result = new insaatTuruSorgulamaCtype();
-            result = new DorlezaInsaatSorgulaCI().InsaatTuruSorgulaIslem(insaatTuruSorgulamaG);
-            return result;
+            return new DorlezaInsaatSorgulaCI().InsaatTuruSorgulaIslem(insaatTuruSorgulamaG);
         }
 
         katalogTaramaCType IBelediyePortTypeBindingV3.katalogTarama(katalogTaramaGType katalogTaramaG)
@@ -427,9 +398,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         barkodluBelgeDogrulaCType IBelediyePortTypeBindingV3.kayitliBelgeIndir(kayitliBelgeIndirGType kayitliBelgeIndirG)
         {
-            barkodluBelgeDogrulaCType result = new barkodluBelgeDogrulaCType();
-            result = new BelgeDogrulaCI().kayitliBelgeIndir(kayitliBelgeIndirG);
-            return result;
+            return new BelgeDogrulaCI().kayitliBelgeIndir(kayitliBelgeIndirG);
         }
 
         kayitliEgitimKursBilgileriCType IBelediyePortTypeBindingV3.kayitliEgitimKursBilgileriSorgula(kisiselSorgulamaGType kayitliEgitimKursBilgileriSorgulaG)
@@ -473,9 +442,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         mahalleSorgulamaCType IBelediyePortTypeBindingV3.mahalleSorgula(mahalleSorgulamaGType mahalleSorgulaG)
         {
-            mahalleSorgulamaCType result = new mahalleSorgulamaCType();
-            result = new DorlezaMahalleSorgulaCI().MahalleSorgulaIslem(mahalleSorgulaG);
-            return result;
+            return new DorlezaMahalleSorgulaCI().MahalleSorgulaIslem(mahalleSorgulaG);
         }
 
         /// <summary>
@@ -492,23 +459,17 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         meclisGundemSorgulaCType IBelediyePortTypeBindingV3.meclisGundemSorgula(sorguParametreType meclisGundemSorgulaG)
         {
-            meclisGundemSorgulaCType result = new meclisGundemSorgulaCType();
-            result = new DorlezaMeclisCI().meclisGundemSorgula(meclisGundemSorgulaG);
-            return result;
+            return new DorlezaMeclisCI().meclisGundemSorgula(meclisGundemSorgulaG);
         }
 
         kararSorgulaCType IBelediyePortTypeBindingV3.meclisKararSorgula(kararSorgulaGType meclisKararSorgulaG)
         {
-            kararSorgulaCType result = new kararSorgulaCType();
-            result = new DorlezaMeclisCI().meclisKararSorgula(meclisKararSorgulaG);
-            return result;
+            return new DorlezaMeclisCI().meclisKararSorgula(meclisKararSorgulaG);
         }
 
         kararTarihSorgulaCType IBelediyePortTypeBindingV3.meclisKararTarihSorgula(kararTarihSorgulaGType meclisKararTarihSorgulaG)
         {
-            kararTarihSorgulaCType result = new kararTarihSorgulaCType();
-            result = new DorlezaMeclisCI().meclisKararTarihSorgula(meclisKararTarihSorgulaG);
-            return result;
+            return new DorlezaMeclisCI().meclisKararTarihSorgula(meclisKararTarihSorgulaG);
         }
 
         mezarlikSorgulaCType IBelediyePortTypeBindingV3.mezarlikSorgula(sorguParametreType mezarlikSorgulaG)
@@ -571,11 +532,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         islemSonucType IBelediyePortTypeBindingV3.tasinmazBeyanYap(tasinmazBeyanType tasinmazBeyanG)
         {
-            islemSonucType islemSonuc = new islemSonucType();
-
-            islemSonuc = new DorlezaTasinmazBeyanCI().tasinmazBeyanYap(tasinmazBeyanG);
-
-            return islemSonuc;
+            return new DorlezaTasinmazBeyanCI().tasinmazBeyanYap(tasinmazBeyanG);
         }
 
         belediyeBilgilendirmeTurSorgulaCType IBelediyePortTypeBindingV3.smsBilgilendirmeTurleriSorgula(sorguParametreType smsBilgilendirmeTurleriSorgulaG)
@@ -585,9 +542,7 @@ namespace TelriVio.TelriVioServis
 
         sokakCaddeSorgulamaCType IBelediyePortTypeBindingV3.sokakCaddeSorgula(sokakCaddeSorgulamaGType sokakCaddeSorgulamaG)
         {
-            sokakCaddeSorgulamaCType result = new sokakCaddeSorgulamaCType();
-            result = new DorlezaSokakSorgulaCI().SokakSorgulaIslem(sokakCaddeSorgulamaG);
-            return result;
+            return new DorlezaSokakSorgulaCI().SokakSorgulaIslem(sokakCaddeSorgulamaG);
         }
 
         sosyalYardimBasvuruSorgulamaCType IBelediyePortTypeBindingV3.sosyalYardimBasvuruSorgula(kisiselSorgulamaGType sosyalYardimBasvuruSorgulaG)
@@ -620,9 +575,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         tahakkukSorgulamaCType IBelediyePortTypeBindingV3.tahakkukSorgula(tahakkukSorgulamaGType tahakkukSorgulamaG)
         {
-            tahakkukSorgulamaCType result = new tahakkukSorgulamaCType();
-            result = new DorlezaTahakkukSorgulaCI().TahakkukSorgulaIslem(tahakkukSorgulamaG);
-            return result;
+            return new DorlezaTahakkukSorgulaCI().TahakkukSorgulaIslem(tahakkukSorgulamaG);
         }
 
         tahsilatDekontIndirCType IBelediyePortTypeBindingV3.tahsilatDekontIndir(tahsilatDekontIndirGType tahsilatDekontIndirG)
@@ -632,9 +585,7 @@ namespace TelriVio.TelriVioServis
 
         tahsilatSorgulamaCType IBelediyePortTypeBindingV3.tahsilatSorgula(tahsilatSorgulamaGType tahsilatSorgulamaG)
         {
-            tahsilatSorgulamaCType result = new tahsilatSorgulamaCType();
-            result = new DorlezaTahsilatSorgulaCI().TahsilatSorgulaIslem(tahsilatSorgulamaG);
-            return result;
+            return new DorlezaTahsilatSorgulaCI().TahsilatSorgulaIslem(tahsilatSorgulamaG);
         }
 
         talepEdilecekEgitimKursSorgulaCType IBelediyePortTypeBindingV3.talepEdilecekEgitimKursSorgula(sorguParametreType talepEdilecekEgitimKursSorgulaG)
@@ -665,17 +616,12 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         yapilandirmaBasvuruCType IBelediyePortTypeBindingV3.yapilandirmaBasvuru(yapilandirmaBasvuruGType yapilandirmaBasvuruG)
         {
-            var result = new yapilandirmaBasvuruCType();
-            var yapilanditmaBasvuru = new DorlezaYapilandirmaCI();
-            result = yapilanditmaBasvuru.yapilandirmaBasvuru(yapilandirmaBasvuruG);
-            return result;
+            return new DorlezaYapilandirmaCI().yapilandirmaBasvuru(yapilandirmaBasvuruG);
         }
 
         yapilandirmaBasvuruSorgulamaCType IBelediyePortTypeBindingV3.yapilandirmaBasvuruSorgula(kisiselSorgulamaGType yapilandirmaBasvuruSorgulamaG)
         {
-            yapilandirmaBasvuruSorgulamaCType result = new yapilandirmaBasvuruSorgulamaCType();
-            result = new DorlezaYapilandirmaCI().yapilandirmaBasvuruSorgula(yapilandirmaBasvuruSorgulamaG);
-            return result;
+            return new DorlezaYapilandirmaCI().yapilandirmaBasvuruSorgula(yapilandirmaBasvuruSorgulamaG);
         }
 
         /// <summary>
@@ -683,9 +629,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         yapilandirmaTurSorgulaCType IBelediyePortTypeBindingV3.yapilandirmaTurSorgula(yapilandirmaTurSorgulaGType yapilandirmaTurSorgulaG)
         {
-            yapilandirmaTurSorgulaCType result = new yapilandirmaTurSorgulaCType();
-            result = new DorlezaYapilandirmaCI().yapilandirmaTurSorgula(yapilandirmaTurSorgulaG);
-            return result;
+            return new DorlezaYapilandirmaCI().yapilandirmaTurSorgula(yapilandirmaTurSorgulaG);
         }
 
         yapilanSosyalYardimBilgileriSorgulamaCType IBelediyePortTypeBindingV3.yapilanSosyaYardimBilgileriSorgula(yapilanSosyaYardimBilgileriSorgulaGType yapilanSosyaYardimBilgileriSorgulaG)
@@ -699,9 +643,7 @@ namespace TelriVio.TelriVioServis
         /// </summary>
         sicilSorgulamaCType IBelediyePortTypeBindingV3.sicilSorgula(kisiselSorgulamaGType sicilSorgulamaG)
         {
-            sicilSorgulamaCType result = new sicilSorgulamaCType();
-            result = new DorlezaSicilSorgulaCI().SicilSorgulaIslem(sicilSorgulamaG);
-            return result;
+            return new DorlezaSicilSorgulaCI().SicilSorgulaIslem(sicilSorgulamaG);
         }
 
         /// <summary>
