@@ -37,8 +37,8 @@ namespace TelriVio.CIslem
         /// </summary>
         public beyanBilgileriSorgulamaCType BeyanSorgulaIslem(kisiselSorgulamaGType sorgukriteri)
         {
-            Kent datab = new Kent();
-            datab.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
             // The identity number goes through KentLong here and again where it is placed in each
             // query, so every branch uses the same converted value.
             long vTCNo = ObjeDonustur.KentLong(sorgukriteri.tcKimlikNo);
@@ -48,30 +48,30 @@ namespace TelriVio.CIslem
             Sonuc hatasonuc = new Sonuc();
             // The municipality code is compared before the credentials, so a wrong code reports
             // code 2 even when the user name and password are also wrong.
-            if (datab.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
-                datab.hataKodu = 2; datab.hataAciklama = "Belediye Kodu Hatalı";
-                gonderilenSonuc = hatasonuc.sonucIslem(datab.hataKodu, datab.hataAciklama);
+                kent.hataKodu = 2; kent.hataAciklama = "Belediye Kodu Hatalı";
+                gonderilenSonuc = hatasonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
                 geridonen.sonucKodu = gonderilenSonuc.sonucKodu;
                 geridonen.sonucAciklamasi = gonderilenSonuc.sonucAciklamasi;
                 return geridonen;
             }
-            if (datab.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
                 // The user name and password failures share code 1 and an empty description, so
                 // the caller cannot tell which of the two failed.
-                datab.hataKodu = 1; datab.hataAciklama = "";
-                gonderilenSonuc = hatasonuc.sonucIslem(datab.hataKodu, datab.hataAciklama);
+                kent.hataKodu = 1; kent.hataAciklama = "";
+                gonderilenSonuc = hatasonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
                 geridonen.sonucKodu = gonderilenSonuc.sonucKodu;
                 geridonen.sonucAciklamasi = gonderilenSonuc.sonucAciklamasi;
                 return geridonen;
             }
-            if (datab.belrerasifre != sorgukriteri.sifre)
+            if (kent.belrerasifre != sorgukriteri.sifre)
             {
-                datab.hataKodu = 1; datab.hataAciklama = "";
-                gonderilenSonuc = hatasonuc.sonucIslem(datab.hataKodu, datab.hataAciklama);
+                kent.hataKodu = 1; kent.hataAciklama = "";
+                gonderilenSonuc = hatasonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
                 geridonen.sonucKodu = gonderilenSonuc.sonucKodu;
                 geridonen.sonucAciklamasi = gonderilenSonuc.sonucAciklamasi;
@@ -215,7 +215,7 @@ namespace TelriVio.CIslem
                 // the response.
                 if (vSatirSiraNo == 0)
                 {
-                    datab.hataKodu = 3;
+                    kent.hataKodu = 3;
                 }
                 #endregion
             }
@@ -223,15 +223,15 @@ namespace TelriVio.CIslem
             {
                 // Any failure while querying or mapping gives code 4, with the full exception text
                 // as the description.
-                datab.hataKodu = 4; datab.hataAciklama = Convert.ToString(Err);
+                kent.hataKodu = 4; kent.hataAciklama = Convert.ToString(Err);
             }
-            gonderilenSonuc = hatasonuc.sonucIslem(datab.hataKodu, datab.hataAciklama);
+            gonderilenSonuc = hatasonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
             geridonen.sonucKodu = gonderilenSonuc.sonucKodu;
             geridonen.sonucAciklamasi = gonderilenSonuc.sonucAciklamasi;
             // The list is attached only on success (code 0). Codes 3 and 4 return just the result
             // fields.
-            if (datab.hataKodu == 0) geridonen.beyanListesi = yollanacakBeyanListesi;
+            if (kent.hataKodu == 0) geridonen.beyanListesi = yollanacakBeyanListesi;
             return geridonen;
         }
     }

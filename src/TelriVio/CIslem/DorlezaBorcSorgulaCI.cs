@@ -32,8 +32,8 @@ namespace TelriVio.CIslem
         /// </summary>
         public borcSorgulamaCType borcSorgula(kisiselSorgulamaGType sorgukriteri)
         {
-            Kent datab = new Kent();
-            datab.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
             long vTCNo = ObjeDonustur.KentLong(sorgukriteri.tcKimlikNo);
             borcSorgulamaCType geridonen = new borcSorgulamaCType();
             borcBilgileriType[] yollanacakBorcListesi = new borcBilgileriType[1];
@@ -43,28 +43,28 @@ namespace TelriVio.CIslem
             // This uses the same check order and codes as the declaration query. The credential
             // failures add "." padding of different lengths to the description, which is the only
             // way to tell the user name failure from the password failure.
-            if (datab.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
-                datab.hataKodu = 2; datab.hataAciklama = "Belediye Kodu Hatalı";
-                gonderilenSonuc = hatasonuc.sonucIslem(datab.hataKodu, datab.hataAciklama);
+                kent.hataKodu = 2; kent.hataAciklama = "Belediye Kodu Hatalı";
+                gonderilenSonuc = hatasonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
                 geridonen.sonucKodu = gonderilenSonuc.sonucKodu;
                 geridonen.sonucAciklamasi = gonderilenSonuc.sonucAciklamasi;
                 return geridonen;
             }
-            if (datab.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
-                datab.hataKodu = 1; datab.hataAciklama = "";
-                gonderilenSonuc = hatasonuc.sonucIslem(datab.hataKodu, datab.hataAciklama);
+                kent.hataKodu = 1; kent.hataAciklama = "";
+                gonderilenSonuc = hatasonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
                 geridonen.sonucKodu = gonderilenSonuc.sonucKodu;
                 geridonen.sonucAciklamasi = gonderilenSonuc.sonucAciklamasi + "..";
                 return geridonen;
             }
-            if (datab.belrerasifre != sorgukriteri.sifre)
+            if (kent.belrerasifre != sorgukriteri.sifre)
             {
-                datab.hataKodu = 1; datab.hataAciklama = "";
-                gonderilenSonuc = hatasonuc.sonucIslem(datab.hataKodu, datab.hataAciklama);
+                kent.hataKodu = 1; kent.hataAciklama = "";
+                gonderilenSonuc = hatasonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
                 geridonen.sonucKodu = gonderilenSonuc.sonucKodu;
                 geridonen.sonucAciklamasi = gonderilenSonuc.sonucAciklamasi  + "...";
@@ -139,7 +139,7 @@ namespace TelriVio.CIslem
                     vEklDetay.key = "BORCBAGLANTISI";
                     // Every item has a single detail entry. It holds the configured payment link,
                     // which is the same for all rows.
-                    vEklDetay.value = datab.belreraOdemeBilgisi;
+                    vEklDetay.value = kent.belreraOdemeBilgisi;
                     vEklenenBilgi.detayListesi[0] = vEklDetay;
                     vEklenenBilgi.adresBilgisi = vAdresBilgisi;
                     // The BOLUMTIPI values 1 to 6 map to category labels ending in "/". Any other
@@ -176,20 +176,20 @@ namespace TelriVio.CIslem
                 // No unpaid rows gives result code 3, and in that case no list is attached.
                 if (vSatirSiraNo == 0)
                 {
-                    datab.hataKodu = 3;
+                    kent.hataKodu = 3;
                 }
                 #endregion
             }
             catch (Exception Err)
             {
                 // Any failure gives code 4, with the exception text as the description.
-                datab.hataKodu = 4; datab.hataAciklama = Convert.ToString(Err);
+                kent.hataKodu = 4; kent.hataAciklama = Convert.ToString(Err);
             }
-            gonderilenSonuc = hatasonuc.sonucIslem(datab.hataKodu, datab.hataAciklama);
+            gonderilenSonuc = hatasonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
             geridonen.sonucKodu = gonderilenSonuc.sonucKodu;
             geridonen.sonucAciklamasi = gonderilenSonuc.sonucAciklamasi;
-            if (datab.hataKodu == 0)
+            if (kent.hataKodu == 0)
                 geridonen.borcListesi = yollanacakBorcListesi;
             return geridonen;
         }

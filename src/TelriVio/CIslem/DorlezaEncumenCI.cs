@@ -9,23 +9,23 @@ namespace TelriVio.CIslem
     {
         public meclisGundemSorgulaCType encumenGundemSorgula(sorguParametreType sorgukriteri)
         {
-            Kent Kullanici = new Kent();
-            Kullanici.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
          
             meclisGundemSorgulaCType sonuc = new meclisGundemSorgulaCType();
             islemSonucType islemSonucType = new islemSonucType();
             Sonuc islemsonuc = new Sonuc();
 
-            if (Kullanici.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
-            { Kullanici.hataKodu = 2; Kullanici.hataAciklama = "Belediye Kodu Hatalı"; }
-            else if (Kullanici.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
-            { Kullanici.hataKodu = 1; Kullanici.hataAciklama = ""; }
-            else if (Kullanici.belrerasifre != sorgukriteri.sifre)
-            { Kullanici.hataKodu = 1; Kullanici.hataAciklama = ""; }
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            { kent.hataKodu = 2; kent.hataAciklama = "Belediye Kodu Hatalı"; }
+            else if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            { kent.hataKodu = 1; kent.hataAciklama = ""; }
+            else if (kent.belrerasifre != sorgukriteri.sifre)
+            { kent.hataKodu = 1; kent.hataAciklama = ""; }
 
-            if (Kullanici.hataKodu != 0)
+            if (kent.hataKodu != 0)
             {
-                islemSonucType = islemsonuc.sonucIslem(Kullanici.hataKodu, Kullanici.hataAciklama);
+                islemSonucType = islemsonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 sonuc.belediyeKodu = sorgukriteri.belediyeKodu;
                 sonuc.sonucKodu = islemSonucType.sonucKodu;
                 sonuc.sonucAciklamasi = islemSonucType.sonucAciklamasi;
@@ -68,17 +68,17 @@ namespace TelriVio.CIslem
             }
             catch (Exception ex)
             {
-                Kullanici.hataKodu = 4;
-                Kullanici.hataAciklama = Convert.ToString(ex);
+                kent.hataKodu = 4;
+                kent.hataAciklama = Convert.ToString(ex);
             }
 
-            islemSonucType = islemsonuc.sonucIslem(Kullanici.hataKodu, Kullanici.hataAciklama);
+            islemSonucType = islemsonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             sonuc.belediyeKodu = sorgukriteri.belediyeKodu;
             sonuc.sonucKodu = islemSonucType.sonucKodu;
             sonuc.sonucAciklamasi = islemSonucType.sonucAciklamasi;
 
 
-            if (Kullanici.hataKodu == 0)
+            if (kent.hataKodu == 0)
             {
             }
 
@@ -88,23 +88,23 @@ namespace TelriVio.CIslem
 
         public kararSorgulaCType encumenKararSorgula(kararSorgulaGType sorgukriteri)
         {
-            Kent Kullanici = new Kent();
-            Kullanici.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
           
             kararSorgulaCType sonuc = new kararSorgulaCType();
             islemSonucType islemSonucType = new islemSonucType();
             Sonuc islemsonuc = new Sonuc();
 
-            if (Kullanici.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
-            { Kullanici.hataKodu = 2; Kullanici.hataAciklama = "Belediye Kodu Hatalı"; }
-            else if (Kullanici.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
-            { Kullanici.hataKodu = 1; Kullanici.hataAciklama = ""; }
-            else if (Kullanici.belrerasifre != sorgukriteri.sifre)
-            { Kullanici.hataKodu = 1; Kullanici.hataAciklama = ""; }
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            { kent.hataKodu = 2; kent.hataAciklama = "Belediye Kodu Hatalı"; }
+            else if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            { kent.hataKodu = 1; kent.hataAciklama = ""; }
+            else if (kent.belrerasifre != sorgukriteri.sifre)
+            { kent.hataKodu = 1; kent.hataAciklama = ""; }
 
-            if (Kullanici.hataKodu != 0)
+            if (kent.hataKodu != 0)
             {
-                islemSonucType = islemsonuc.sonucIslem(Kullanici.hataKodu, Kullanici.hataAciklama);
+                islemSonucType = islemsonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 sonuc.belediyeKodu = sorgukriteri.belediyeKodu;
                 sonuc.sonucKodu = islemSonucType.sonucKodu;
                 sonuc.sonucAciklamasi = islemSonucType.sonucAciklamasi;
@@ -159,17 +159,17 @@ namespace TelriVio.CIslem
             }
             catch (Exception ex)
             {
-                Kullanici.hataKodu = 4;
-                Kullanici.hataAciklama = Convert.ToString(ex);
+                kent.hataKodu = 4;
+                kent.hataAciklama = Convert.ToString(ex);
             }
 
-            islemSonucType = islemsonuc.sonucIslem(Kullanici.hataKodu, Kullanici.hataAciklama);
+            islemSonucType = islemsonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             sonuc.belediyeKodu = sorgukriteri.belediyeKodu;
             sonuc.sonucKodu = islemSonucType.sonucKodu;
             sonuc.sonucAciklamasi = islemSonucType.sonucAciklamasi;
 
 
-            if (Kullanici.hataKodu == 0)
+            if (kent.hataKodu == 0)
             {
             }
 
@@ -178,23 +178,23 @@ namespace TelriVio.CIslem
 
         public kararTarihSorgulaCType encumenKararTarihSorgula(kararTarihSorgulaGType sorgukriteri)
         {
-            Kent Kullanici = new Kent();
-            Kullanici.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
            
             kararTarihSorgulaCType sonuc = new kararTarihSorgulaCType();
             islemSonucType islemSonucType = new islemSonucType();
             Sonuc islemsonuc = new Sonuc();
 
-            if (Kullanici.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
-            { Kullanici.hataKodu = 2; Kullanici.hataAciklama = "Belediye Kodu Hatalı"; }
-            else if (Kullanici.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
-            { Kullanici.hataKodu = 1; Kullanici.hataAciklama = ""; }
-            else if (Kullanici.belrerasifre != sorgukriteri.sifre)
-            { Kullanici.hataKodu = 1; Kullanici.hataAciklama = ""; }
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            { kent.hataKodu = 2; kent.hataAciklama = "Belediye Kodu Hatalı"; }
+            else if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            { kent.hataKodu = 1; kent.hataAciklama = ""; }
+            else if (kent.belrerasifre != sorgukriteri.sifre)
+            { kent.hataKodu = 1; kent.hataAciklama = ""; }
 
-            if (Kullanici.hataKodu != 0)
+            if (kent.hataKodu != 0)
             {
-                islemSonucType = islemsonuc.sonucIslem(Kullanici.hataKodu, Kullanici.hataAciklama);
+                islemSonucType = islemsonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 sonuc.belediyeKodu = sorgukriteri.belediyeKodu;
                 sonuc.sonucKodu = islemSonucType.sonucKodu;
                 sonuc.sonucAciklamasi = islemSonucType.sonucAciklamasi;
@@ -227,17 +227,17 @@ namespace TelriVio.CIslem
             }
             catch (Exception ex)
             {
-                Kullanici.hataKodu = 4;
-                Kullanici.hataAciklama = Convert.ToString(ex);
+                kent.hataKodu = 4;
+                kent.hataAciklama = Convert.ToString(ex);
             }
 
-            islemSonucType = islemsonuc.sonucIslem(Kullanici.hataKodu, Kullanici.hataAciklama);
+            islemSonucType = islemsonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             sonuc.belediyeKodu = sorgukriteri.belediyeKodu;
             sonuc.sonucKodu = islemSonucType.sonucKodu;
             sonuc.sonucAciklamasi = islemSonucType.sonucAciklamasi;
 
 
-            if (Kullanici.hataKodu == 0)
+            if (kent.hataKodu == 0)
             {
             }
 

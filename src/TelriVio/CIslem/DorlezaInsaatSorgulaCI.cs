@@ -20,8 +20,8 @@ namespace TelriVio.CIslem
         /// </summary>
         public insaatTuruSorgulamaCtype InsaatTuruSorgulaIslem(sorguParametreType sorgukriteri)
         {
-            Kent hataKodu = new Kent();
-            hataKodu.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
             insaatTuruSorgulamaCtype d = new insaatTuruSorgulamaCtype();
 
             insaatTuruType[] insaatTur = new insaatTuruType[1];
@@ -30,11 +30,11 @@ namespace TelriVio.CIslem
             Sonuc sonuc = new Sonuc();
             // The municipality code is checked before the credentials, so a call with a wrong code
             // and a wrong password returns code 2.
-            if (hataKodu.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
-                hataKodu.hataKodu = 2;
-                hataKodu.hataAciklama = "Belediye Kodu Hatalı";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 2;
+                kent.hataAciklama = "Belediye Kodu Hatalı";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
@@ -42,21 +42,21 @@ namespace TelriVio.CIslem
             }
             // A wrong user name and a wrong password both return code 1 with an empty description,
             // so the caller cannot tell which one failed.
-            if (hataKodu.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerasifre != sorgukriteri.sifre)
+            if (kent.belrerasifre != sorgukriteri.sifre)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
@@ -100,24 +100,24 @@ namespace TelriVio.CIslem
                 // success with an empty list.
                 if (j == 0)
                 {
-                    hataKodu.hataKodu = 3; //kayıt bulunamadı
+                    kent.hataKodu = 3; //kayıt bulunamadı
                 }
             }
             catch (Exception hata)
             {
-                hataKodu.hataKodu = 4;
+                kent.hataKodu = 4;
                 // The full exception text, not only its message, becomes the result description.
-                hataKodu.hataAciklama = Convert.ToString(hata);
+                kent.hataAciklama = Convert.ToString(hata);
             }
 
-            islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+            islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             d.belediyeKodu = sorgukriteri.belediyeKodu;
             d.sonucKodu = islemSonuc.sonucKodu;
             d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
 
             // The list is attached only on success. On codes 3 and 4 the list field is left unset,
             // so callers must check the result code first.
-            if (hataKodu.hataKodu == 0) d.insaatTuruListesi = insaatTur;
+            if (kent.hataKodu == 0) d.insaatTuruListesi = insaatTur;
 
             return d;
         }
@@ -127,39 +127,39 @@ namespace TelriVio.CIslem
         /// </summary>
         public insaatKullanimSekliCtype InsaatKullanimSekliSorgula(sorguParametreType sorgukriteri)
         {
-            Kent hataKodu = new Kent();
-            hataKodu.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
             insaatKullanimSekliCtype d = new insaatKullanimSekliCtype();
 
             insaatKullanimSekliType[] _insaat = new insaatKullanimSekliType[1];
 
             islemSonucType islemSonuc = new islemSonucType();
             Sonuc sonuc = new Sonuc();
-            if (hataKodu.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
-                hataKodu.hataKodu = 2;
-                hataKodu.hataAciklama = "Belediye Kodu Hatalı";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 2;
+                kent.hataAciklama = "Belediye Kodu Hatalı";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerasifre != sorgukriteri.sifre)
+            if (kent.belrerasifre != sorgukriteri.sifre)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
@@ -197,21 +197,21 @@ namespace TelriVio.CIslem
 
                 if (j == 0)
                 {
-                    hataKodu.hataKodu = 3; //kayıt bulunamadı
+                    kent.hataKodu = 3; //kayıt bulunamadı
                 }
             }
             catch (Exception hata)
             {
-                hataKodu.hataKodu = 4;
-                hataKodu.hataAciklama = Convert.ToString(hata);
+                kent.hataKodu = 4;
+                kent.hataAciklama = Convert.ToString(hata);
             }
 
-            islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+            islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             d.belediyeKodu = sorgukriteri.belediyeKodu;
             d.sonucKodu = islemSonuc.sonucKodu;
             d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
 
-            if (hataKodu.hataKodu == 0) d.insaatKullanimSekliListesi = _insaat;
+            if (kent.hataKodu == 0) d.insaatKullanimSekliListesi = _insaat;
 
             return d;
         }
@@ -221,39 +221,39 @@ namespace TelriVio.CIslem
         /// </summary>
         public insaatSinifiSorgulamaCtype InsaatSinifiSorgula(sorguParametreType sorgukriteri)
         {
-            Kent hataKodu = new Kent();
-            hataKodu.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
             insaatSinifiSorgulamaCtype d = new insaatSinifiSorgulamaCtype();
 
             insaatSinifiType[] insaatSinif = new insaatSinifiType[1];
 
             islemSonucType islemSonuc = new islemSonucType();
             Sonuc sonuc = new Sonuc();
-            if (hataKodu.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
-                hataKodu.hataKodu = 2;
-                hataKodu.hataAciklama = "Belediye Kodu Hatalı";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 2;
+                kent.hataAciklama = "Belediye Kodu Hatalı";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerasifre != sorgukriteri.sifre)
+            if (kent.belrerasifre != sorgukriteri.sifre)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
@@ -289,22 +289,22 @@ namespace TelriVio.CIslem
 
                 if (j == 0)
                 {
-                    hataKodu.hataKodu = 3; //kayıt bulunamadı
+                    kent.hataKodu = 3; //kayıt bulunamadı
                 }
             }
             catch (Exception hata)
             {
-                hataKodu.hataKodu = 4;
-                hataKodu.hataAciklama = Convert.ToString(hata);
+                kent.hataKodu = 4;
+                kent.hataAciklama = Convert.ToString(hata);
             }
 
-            islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+            islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             d.belediyeKodu = sorgukriteri.belediyeKodu;
             d.sonucKodu = islemSonuc.sonucKodu;
             d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
 
             // The class list is set only when the result code is 0.
-            if (hataKodu.hataKodu == 0) d.insaatSinifiListesi = insaatSinif;
+            if (kent.hataKodu == 0) d.insaatSinifiListesi = insaatSinif;
 
             return d;
         }

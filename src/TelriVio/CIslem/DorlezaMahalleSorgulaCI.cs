@@ -17,39 +17,39 @@ namespace TelriVio.CIslem
     {
         public mahalleSorgulamaCType MahalleSorgulaIslem(sorguParametreType sorgukriteri)
         {
-            Kent hataKodu = new Kent();
-            hataKodu.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
             mahalleSorgulamaCType d = new mahalleSorgulamaCType();
 
             mahalleBilgisiType[] mahalle = new mahalleBilgisiType[1];
 
             islemSonucType islemSonuc = new islemSonucType();
             Sonuc sonuc = new Sonuc();
-            if (hataKodu.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
-                hataKodu.hataKodu = 2;
-                hataKodu.hataAciklama = "Belediye Kodu Hatalı";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 2;
+                kent.hataAciklama = "Belediye Kodu Hatalı";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerasifre != sorgukriteri.sifre)
+            if (kent.belrerasifre != sorgukriteri.sifre)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
@@ -57,7 +57,7 @@ namespace TelriVio.CIslem
             }
             try
             {
-                // The filter uses hataKodu.belreraIlceKpsKodu, so the district comes from
+                // The filter uses kent.belreraIlceKpsKodu, so the district comes from
                 // configuration. The joins walk district, then bucak, then village, then
                 // neighbourhood. There is no ORDER BY, so row order is whatever the database
                 // returns.
@@ -65,7 +65,7 @@ namespace TelriVio.CIslem
                                  INNER JOIN NUMBUCAK B ON IL.ID=B.NUMILCEID
                                  INNER JOIN NUMKOY K ON B.ID=K.NUMBUCAKID
                                 INNER JOIN NUMMAHALLE M ON K.ID=M.NUMKOYID
-                               WHERE IL.KPSKODU = " + SqlVtIslem.SqlKolonEkle(hataKodu.belreraIlceKpsKodu);
+                               WHERE IL.KPSKODU = " + SqlVtIslem.SqlKolonEkle(kent.belreraIlceKpsKodu);
 
                 DataTable dt = null;
 
@@ -97,21 +97,21 @@ namespace TelriVio.CIslem
                 // An empty result gives code 3. The list is then not attached to the response.
                 if (j == 0)
                 {
-                    hataKodu.hataKodu = 3; //kayıt bulunamadı
+                    kent.hataKodu = 3; //kayıt bulunamadı
                 }
             }
             catch (Exception hata)
             {
-                hataKodu.hataKodu = 4;
-                hataKodu.hataAciklama = Convert.ToString(hata);
+                kent.hataKodu = 4;
+                kent.hataAciklama = Convert.ToString(hata);
             }
 
-            islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+            islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             d.belediyeKodu = sorgukriteri.belediyeKodu;
             d.sonucKodu = islemSonuc.sonucKodu;
             d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
 
-            if (hataKodu.hataKodu == 0) d.mahalleListesi = mahalle;
+            if (kent.hataKodu == 0) d.mahalleListesi = mahalle;
 
             return d;
         }

@@ -17,8 +17,8 @@ namespace TelriVio.CIslem
     {
         public sicilSorgulamaCType SicilSorgulaIslem(kisiselSorgulamaGType sorgukriteri)
         {
-            Kent hataKodu = new Kent();
-            hataKodu.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
             // The ID number is converted to a long before the credential checks. It is used only
             // in the query below.
             long sicilTc = ObjeDonustur.KentLong(sorgukriteri.tcKimlikNo);
@@ -29,31 +29,31 @@ namespace TelriVio.CIslem
 
             islemSonucType islemSonuc = new islemSonucType();
             Sonuc sonuc = new Sonuc();
-            if (hataKodu.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
-                hataKodu.hataKodu = 2;
-                hataKodu.hataAciklama = "Belediye Kodu Hatalı";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 2;
+                kent.hataAciklama = "Belediye Kodu Hatalı";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerasifre != sorgukriteri.sifre)
+            if (kent.belrerasifre != sorgukriteri.sifre)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
@@ -173,22 +173,22 @@ namespace TelriVio.CIslem
                 // No matching registry record gives code 3, and sicilListesi is left unset.
                 if (j == 0)
                 {
-                    hataKodu.hataKodu = 3; //kayıt bulunamadı
+                    kent.hataKodu = 3; //kayıt bulunamadı
                 }
             }
             catch (Exception hata)
             {
-                hataKodu.hataKodu = 4;
-                hataKodu.hataAciklama = Convert.ToString(hata);
+                kent.hataKodu = 4;
+                kent.hataAciklama = Convert.ToString(hata);
             }
 
-            islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+            islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             d.belediyeKodu = sorgukriteri.belediyeKodu;
             d.sonucKodu = islemSonuc.sonucKodu;
             d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
 
             // The record list is set only when the result code is 0.
-            if (hataKodu.hataKodu == 0) d.sicilListesi = sicil;
+            if (kent.hataKodu == 0) d.sicilListesi = sicil;
 
             return d;
         }

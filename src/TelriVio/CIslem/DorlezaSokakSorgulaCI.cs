@@ -20,8 +20,8 @@ namespace TelriVio.CIslem
         /// </summary>
         public sokakCaddeSorgulamaCType SokakSorgulaIslemV3(sokakCaddeSorgulamaGType sorgukriteri)
         {
-            Kent hataKodu = new Kent();
-            hataKodu.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
             // The neighbourhood code comes in as text and is converted to a long before it is
             // placed into the query.
             long mahalleKodu = ObjeDonustur.KentLong(sorgukriteri.mahalleKodu);
@@ -32,31 +32,31 @@ namespace TelriVio.CIslem
 
             islemSonucType islemSonuc = new islemSonucType();
             Sonuc sonuc = new Sonuc();
-            if (hataKodu.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
-                hataKodu.hataKodu = 2;
-                hataKodu.hataAciklama = "Belediye Kodu Hatalı";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 2;
+                kent.hataAciklama = "Belediye Kodu Hatalı";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerasifre != sorgukriteri.sifre)
+            if (kent.belrerasifre != sorgukriteri.sifre)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
@@ -97,22 +97,22 @@ namespace TelriVio.CIslem
                 // A neighbourhood with no streets gives code 3, not success with an empty list.
                 if (j == 0)
                 {
-                    hataKodu.hataKodu = 3; //kayıt bulunamadı
+                    kent.hataKodu = 3; //kayıt bulunamadı
                 }
             }
             catch (Exception hata)
             {
-                hataKodu.hataKodu = 4;
-                hataKodu.hataAciklama = Convert.ToString(hata);
+                kent.hataKodu = 4;
+                kent.hataAciklama = Convert.ToString(hata);
             }
 
-            islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+            islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             d.belediyeKodu = sorgukriteri.belediyeKodu;
             d.sonucKodu = islemSonuc.sonucKodu;
             d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
 
             // The street list is attached only on success.
-            if (hataKodu.hataKodu == 0) d.sokakCaddeListesi = sokak;
+            if (kent.hataKodu == 0) d.sokakCaddeListesi = sokak;
 
             return d;
         }
@@ -124,8 +124,8 @@ namespace TelriVio.CIslem
         /// </summary>
         public sokakCaddeSorgulamaCType SokakSorgulaIslem(sokakCaddeSorgulamaGType sorgukriteri)
         {
-            Kent hataKodu = new Kent();
-            hataKodu.hataKodu = 0;
+            Kent kent = new Kent();
+            kent.hataKodu = 0;
             long mahalleKodu = ObjeDonustur.KentLong(sorgukriteri.mahalleKodu);
 
             sokakCaddeSorgulamaCType d = new sokakCaddeSorgulamaCType();
@@ -134,31 +134,31 @@ namespace TelriVio.CIslem
 
             islemSonucType islemSonuc = new islemSonucType();
             Sonuc sonuc = new Sonuc();
-            if (hataKodu.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
+            if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
-                hataKodu.hataKodu = 2;
-                hataKodu.hataAciklama = "Belediye Kodu Hatalı";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 2;
+                kent.hataAciklama = "Belediye Kodu Hatalı";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
+            if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return d;
             }
-            if (hataKodu.belrerasifre != sorgukriteri.sifre)
+            if (kent.belrerasifre != sorgukriteri.sifre)
             {
-                hataKodu.hataKodu = 1;
-                hataKodu.hataAciklama = "";
-                islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+                kent.hataKodu = 1;
+                kent.hataAciklama = "";
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
                 d.belediyeKodu = sorgukriteri.belediyeKodu;
                 d.sonucKodu = islemSonuc.sonucKodu;
                 d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
@@ -198,21 +198,21 @@ namespace TelriVio.CIslem
                 // An empty result gives code 3, so sokakCaddeListesi stays unset.
                 if (j == 0)
                 {
-                    hataKodu.hataKodu = 3; //kayıt bulunamadı
+                    kent.hataKodu = 3; //kayıt bulunamadı
                 }
             }
             catch (Exception hata)
             {
-                hataKodu.hataKodu = 4;
-                hataKodu.hataAciklama = Convert.ToString(hata);
+                kent.hataKodu = 4;
+                kent.hataAciklama = Convert.ToString(hata);
             }
 
-            islemSonuc = sonuc.sonucIslem(hataKodu.hataKodu, hataKodu.hataAciklama);
+            islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
             d.belediyeKodu = sorgukriteri.belediyeKodu;
             d.sonucKodu = islemSonuc.sonucKodu;
             d.sonucAciklamasi = islemSonuc.sonucAciklamasi;
 
-            if (hataKodu.hataKodu == 0) d.sokakCaddeListesi = sokak;
+            if (kent.hataKodu == 0) d.sokakCaddeListesi = sokak;
 
             return d;
         }
