@@ -18,10 +18,10 @@ namespace TelriVio.CIslem
             Kent kent = new Kent();
             kent.hataKodu = 0;
 
-            eBeyanSorgulamaCType eBeyanSorgulamaCTypeeBeyanSorgulamaCType = new eBeyanSorgulamaCType();
+            eBeyanSorgulamaCType geridonen = new eBeyanSorgulamaCType();
             eBeyanType[] DorlezaGayrimenkulSorgulama = new eBeyanType[1];
 
-            islemSonucType islemSonucTypeislemSonucType = new islemSonucType();
+            islemSonucType islemSonuc = new islemSonucType();
 
             Sonuc sonuc = new Sonuc();
 
@@ -29,33 +29,33 @@ namespace TelriVio.CIslem
             {
                 kent.hataKodu = 2;
                 kent.hataAciklama = "Belediye Kodu Hatalı";
-                islemSonucTypeislemSonucType = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-                eBeyanSorgulamaCTypeeBeyanSorgulamaCType.belediyeKodu = sorgukriteri.belediyeKodu;
-                eBeyanSorgulamaCTypeeBeyanSorgulamaCType.sonucKodu = islemSonucTypeislemSonucType.sonucKodu;
-                eBeyanSorgulamaCTypeeBeyanSorgulamaCType.sonucAciklamasi = islemSonucTypeislemSonucType.sonucAciklamasi;
-                return eBeyanSorgulamaCTypeeBeyanSorgulamaCType;
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+                geridonen.sonucKodu = islemSonuc.sonucKodu;
+                geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return geridonen;
             }
 
             if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
                 kent.hataKodu = 1;
                 kent.hataAciklama = "";
-                islemSonucTypeislemSonucType = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-                eBeyanSorgulamaCTypeeBeyanSorgulamaCType.belediyeKodu = sorgukriteri.belediyeKodu;
-                eBeyanSorgulamaCTypeeBeyanSorgulamaCType.sonucKodu = islemSonucTypeislemSonucType.sonucKodu;
-                eBeyanSorgulamaCTypeeBeyanSorgulamaCType.sonucAciklamasi = islemSonucTypeislemSonucType.sonucAciklamasi;
-                return eBeyanSorgulamaCTypeeBeyanSorgulamaCType;
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+                geridonen.sonucKodu = islemSonuc.sonucKodu;
+                geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return geridonen;
             }
 
             if (kent.belrerasifre != sorgukriteri.sifre)
             {
                 kent.hataKodu = 1;
                 kent.hataAciklama = "";
-                islemSonucTypeislemSonucType = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-                eBeyanSorgulamaCTypeeBeyanSorgulamaCType.belediyeKodu = sorgukriteri.belediyeKodu;
-                eBeyanSorgulamaCTypeeBeyanSorgulamaCType.sonucKodu = islemSonucTypeislemSonucType.sonucKodu;
-                eBeyanSorgulamaCTypeeBeyanSorgulamaCType.sonucAciklamasi = islemSonucTypeislemSonucType.sonucAciklamasi;
-                return eBeyanSorgulamaCTypeeBeyanSorgulamaCType;
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+                geridonen.sonucKodu = islemSonuc.sonucKodu;
+                geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return geridonen;
             }
 
             try
@@ -474,15 +474,15 @@ namespace TelriVio.CIslem
                 kent.hataAciklama = Convert.ToString(e);
             }
 
-            islemSonucTypeislemSonucType = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-            eBeyanSorgulamaCTypeeBeyanSorgulamaCType.belediyeKodu = sorgukriteri.belediyeKodu;
-            eBeyanSorgulamaCTypeeBeyanSorgulamaCType.sonucKodu = islemSonucTypeislemSonucType.sonucKodu;
-            eBeyanSorgulamaCTypeeBeyanSorgulamaCType.sonucAciklamasi = islemSonucTypeislemSonucType.sonucAciklamasi;
+            islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+            geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+            geridonen.sonucKodu = islemSonuc.sonucKodu;
+            geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
             if (kent.hataKodu == 0)
             {
-                eBeyanSorgulamaCTypeeBeyanSorgulamaCType.eBeyanListesi = DorlezaGayrimenkulSorgulama;
+                geridonen.eBeyanListesi = DorlezaGayrimenkulSorgulama;
             }
-            return eBeyanSorgulamaCTypeeBeyanSorgulamaCType;
+            return geridonen;
         }
 
         public tasinmazBeyanBilgileriSorgulaCType tasinmazBeyanBilgisiSorgula(kisiselSorgulamaGType sorgukriteri)
@@ -490,10 +490,10 @@ namespace TelriVio.CIslem
             Kent kent = new Kent();
             kent.hataKodu = 0;
 
-            tasinmazBeyanBilgileriSorgulaCType tasinmazBeyanBilgileriSorgulaCType1 = new tasinmazBeyanBilgileriSorgulaCType();
+            tasinmazBeyanBilgileriSorgulaCType geridonen = new tasinmazBeyanBilgileriSorgulaCType();
             tasinmazBeyanBilgisiType[] beyanListesi = new tasinmazBeyanBilgisiType[1];
 
-            islemSonucType islemSonucTypeislemSonucType = new islemSonucType();
+            islemSonucType islemSonuc = new islemSonucType();
 
             Sonuc sonuc = new Sonuc();
 
@@ -501,33 +501,33 @@ namespace TelriVio.CIslem
             {
                 kent.hataKodu = 2;
                 kent.hataAciklama = "Belediye Kodu Hatalı";
-                islemSonucTypeislemSonucType = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-                tasinmazBeyanBilgileriSorgulaCType1.belediyeKodu = sorgukriteri.belediyeKodu;
-                tasinmazBeyanBilgileriSorgulaCType1.sonucKodu = islemSonucTypeislemSonucType.sonucKodu;
-                tasinmazBeyanBilgileriSorgulaCType1.sonucAciklamasi = islemSonucTypeislemSonucType.sonucAciklamasi;
-                return tasinmazBeyanBilgileriSorgulaCType1;
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+                geridonen.sonucKodu = islemSonuc.sonucKodu;
+                geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return geridonen;
             }
 
             if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
                 kent.hataKodu = 1;
                 kent.hataAciklama = "";
-                islemSonucTypeislemSonucType = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-                tasinmazBeyanBilgileriSorgulaCType1.belediyeKodu = sorgukriteri.belediyeKodu;
-                tasinmazBeyanBilgileriSorgulaCType1.sonucKodu = islemSonucTypeislemSonucType.sonucKodu;
-                tasinmazBeyanBilgileriSorgulaCType1.sonucAciklamasi = islemSonucTypeislemSonucType.sonucAciklamasi;
-                return tasinmazBeyanBilgileriSorgulaCType1;
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+                geridonen.sonucKodu = islemSonuc.sonucKodu;
+                geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return geridonen;
             }
 
             if (kent.belrerasifre != sorgukriteri.sifre)
             {
                 kent.hataKodu = 1;
                 kent.hataAciklama = "";
-                islemSonucTypeislemSonucType = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-                tasinmazBeyanBilgileriSorgulaCType1.belediyeKodu = sorgukriteri.belediyeKodu;
-                tasinmazBeyanBilgileriSorgulaCType1.sonucKodu = islemSonucTypeislemSonucType.sonucKodu;
-                tasinmazBeyanBilgileriSorgulaCType1.sonucAciklamasi = islemSonucTypeislemSonucType.sonucAciklamasi;
-                return tasinmazBeyanBilgileriSorgulaCType1;
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+                geridonen.sonucKodu = islemSonuc.sonucKodu;
+                geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return geridonen;
             }
 
             try
@@ -577,15 +577,15 @@ namespace TelriVio.CIslem
                 kent.hataAciklama = Convert.ToString(e);
             }
 
-            islemSonucTypeislemSonucType = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-            tasinmazBeyanBilgileriSorgulaCType1.belediyeKodu = sorgukriteri.belediyeKodu;
-            tasinmazBeyanBilgileriSorgulaCType1.sonucKodu = islemSonucTypeislemSonucType.sonucKodu;
-            tasinmazBeyanBilgileriSorgulaCType1.sonucAciklamasi = islemSonucTypeislemSonucType.sonucAciklamasi;
+            islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+            geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+            geridonen.sonucKodu = islemSonuc.sonucKodu;
+            geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
             if (kent.hataKodu == 0)
             {
-                tasinmazBeyanBilgileriSorgulaCType1.beyanListesi = beyanListesi;
+                geridonen.beyanListesi = beyanListesi;
             }
-            return tasinmazBeyanBilgileriSorgulaCType1;
+            return geridonen;
         }
 
         public islemSonucType beyanSil(beyanSilGType sorgukriteri)
@@ -593,41 +593,41 @@ namespace TelriVio.CIslem
             Kent kent = new Kent();
             kent.hataKodu = 0;
 
-            islemSonucType islemSonucType1 = new islemSonucType();
-            islemSonucType islemSonucTypeislemSonuc = new islemSonucType();
+            islemSonucType geridonen = new islemSonucType();
+            islemSonucType islemSonuc = new islemSonucType();
             Sonuc sonuc = new Sonuc();
 
             if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
                 kent.hataKodu = 2;
                 kent.hataAciklama = "Belediye Kodu Hatalı";
-                islemSonucTypeislemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-                islemSonucType1.belediyeKodu = sorgukriteri.belediyeKodu;
-                islemSonucType1.sonucKodu = islemSonucTypeislemSonuc.sonucKodu;
-                islemSonucType1.sonucAciklamasi = islemSonucTypeislemSonuc.sonucAciklamasi;
-                return islemSonucType1;
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+                geridonen.sonucKodu = islemSonuc.sonucKodu;
+                geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return geridonen;
             }
 
             if (kent.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
                 kent.hataKodu = 1;
                 kent.hataAciklama = "";
-                islemSonucTypeislemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-                islemSonucType1.belediyeKodu = sorgukriteri.belediyeKodu;
-                islemSonucType1.sonucKodu = islemSonucTypeislemSonuc.sonucKodu;
-                islemSonucType1.sonucAciklamasi = islemSonucTypeislemSonuc.sonucAciklamasi;
-                return islemSonucType1;
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+                geridonen.sonucKodu = islemSonuc.sonucKodu;
+                geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return geridonen;
             }
 
             if (kent.belrerasifre != sorgukriteri.sifre)
             {
                 kent.hataKodu = 1;
                 kent.hataAciklama = "";
-                islemSonucTypeislemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-                islemSonucType1.belediyeKodu = sorgukriteri.belediyeKodu;
-                islemSonucType1.sonucKodu = islemSonucTypeislemSonuc.sonucKodu;
-                islemSonucType1.sonucAciklamasi = islemSonucTypeislemSonuc.sonucAciklamasi;
-                return islemSonucType1;
+                islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+                geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+                geridonen.sonucKodu = islemSonuc.sonucKodu;
+                geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
+                return geridonen;
             }
             string SQL = "";
 
@@ -657,12 +657,12 @@ namespace TelriVio.CIslem
                 kent.hataAciklama = Convert.ToString(e);
             }
 
-            islemSonucTypeislemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
-            islemSonucType1.belediyeKodu = sorgukriteri.belediyeKodu;
-            islemSonucType1.sonucKodu = islemSonucTypeislemSonuc.sonucKodu;
-            islemSonucType1.sonucAciklamasi = islemSonucTypeislemSonuc.sonucAciklamasi;
+            islemSonuc = sonuc.sonucIslem(kent.hataKodu, kent.hataAciklama);
+            geridonen.belediyeKodu = sorgukriteri.belediyeKodu;
+            geridonen.sonucKodu = islemSonuc.sonucKodu;
+            geridonen.sonucAciklamasi = islemSonuc.sonucAciklamasi;
 
-            return islemSonucType1;
+            return geridonen;
         }
     }
 }

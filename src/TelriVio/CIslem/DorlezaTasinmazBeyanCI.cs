@@ -23,17 +23,17 @@ namespace TelriVio.CIslem
             kentVeri.hataKodu = 0;
             Int64 tcKimlikNo = ObjeDonustur.KentLong(sorgukriteri.tcKimlikNo);
             islemSonucType islemsonucType = new islemSonucType();
-            islemSonucType hsonüç = new islemSonucType();
+            islemSonucType islemSonuc = new islemSonucType();
             Sonuc sonuc = new Sonuc();
 
             if (kentVeri.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
                 kentVeri.hataKodu = 2;
                 kentVeri.hataAciklama = "Belediye Kodu Hatalı";
-                hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                 islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return islemsonucType;
 
             }
@@ -41,10 +41,10 @@ namespace TelriVio.CIslem
             {
                 kentVeri.hataKodu = 1;
                 kentVeri.hataAciklama = "";
-                hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                 islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return islemsonucType;
 
             }
@@ -52,10 +52,10 @@ namespace TelriVio.CIslem
             {
                 kentVeri.hataKodu = 1;
                 kentVeri.hataAciklama = "";
-                hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                 islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return islemsonucType;
 
             }
@@ -217,10 +217,10 @@ namespace TelriVio.CIslem
                         {
                             kentVeri.hataKodu = 101;
                             kentVeri.hataAciklama = "Mahalle Bilgisi Boş geçilemez";
-                            hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                            islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                             islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                            islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                            islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                            islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                            islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                             return islemsonucType;
                         }
 
@@ -230,10 +230,10 @@ namespace TelriVio.CIslem
                         {
                             kentVeri.hataKodu = 101;
                             kentVeri.hataAciklama = "Sokak Bilgisi Boş geçilemez";
-                            hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                            islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                             islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                            islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                            islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                            islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                            islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                             return islemsonucType;
                         }
                         V_SOKAKADI = ObjeDonustur.KentString(sorgukriteri.beyanaKonuTasinmazAdresBilgileri.sokakAdi);
@@ -270,10 +270,10 @@ namespace TelriVio.CIslem
                         {
                             kentVeri.hataKodu = 101;
                             kentVeri.hataAciklama = "Arsa alanı Bilgisi Boş geçilemez";
-                            hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                            islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                             islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                            islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                            islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                            islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                            islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                             return islemsonucType;
                         }
 
@@ -283,10 +283,10 @@ namespace TelriVio.CIslem
                         {
                             kentVeri.hataKodu = 101;
                             kentVeri.hataAciklama = "Arsa pay alanı Bilgisi Boş geçilemez";
-                            hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                            islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                             islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                            islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                            islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                            islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                            islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                             return islemsonucType;
                         }
 
@@ -296,10 +296,10 @@ namespace TelriVio.CIslem
                         {
                             kentVeri.hataKodu = 101;
                             kentVeri.hataAciklama = "Arsa payda alanı Bilgisi Boş geçilemez";
-                            hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                            islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                             islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                            islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                            islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                            islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                            islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                             return islemsonucType;
                         }
 
@@ -315,10 +315,10 @@ namespace TelriVio.CIslem
                         {
                             kentVeri.hataKodu = 101;
                             kentVeri.hataAciklama = "Bina metrekare alanı Bilgisi Boş geçilemez";
-                            hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                            islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                             islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                            islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                            islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                            islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                            islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                             return islemsonucType;
                         }
 
@@ -328,10 +328,10 @@ namespace TelriVio.CIslem
                         {
                             kentVeri.hataKodu = 101;
                             kentVeri.hataAciklama = "Bina pay alanı Bilgisi Boş geçilemez";
-                            hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                            islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                             islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                            islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                            islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                            islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                            islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                             return islemsonucType;
                         }
 
@@ -341,10 +341,10 @@ namespace TelriVio.CIslem
                         {
                             kentVeri.hataKodu = 101;
                             kentVeri.hataAciklama = "Bina payda alanı Bilgisi Boş geçilemez";
-                            hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                            islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                             islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                            islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                            islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                            islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                            islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                             return islemsonucType;
                         }
 
@@ -404,20 +404,20 @@ namespace TelriVio.CIslem
                 {
                     kentVeri.hataKodu = 101;
                     kentVeri.hataAciklama = ex.Message;
-                    hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                    islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                     islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                    islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                    islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                    islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                    islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                     return islemsonucType;
                 }
                 finally
                 {
                     if (kilitAlindi) System.Threading.Monitor.Exit(beyanKilidi);
                 }
-                hsonüç = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
+                islemSonuc = sonuc.sonucIslem(kentVeri.hataKodu, kentVeri.hataAciklama);
                 islemsonucType.belediyeKodu = sorgukriteri.belediyeKodu;
-                islemsonucType.sonucKodu = hsonüç.sonucKodu;
-                islemsonucType.sonucAciklamasi = hsonüç.sonucAciklamasi;
+                islemsonucType.sonucKodu = islemSonuc.sonucKodu;
+                islemsonucType.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return islemsonucType;
             }
    
