@@ -66,9 +66,7 @@ namespace TelriVio.CIslem
                 }
                 sqlKomut += "ORDER BY F.YILI, M.KPSKODU, C.KPSKODU ";
 
-                System.Data.DataTable dt = null;
-
-                dt = VtIslem.ExecuteReader(sqlKomut);
+                System.Data.DataTable dt = VtIslem.ExecuteReader(sqlKomut);
 
                 long dtyil;
                 string dtMahalleAdi;
@@ -191,9 +189,7 @@ namespace TelriVio.CIslem
                 }
                 sqlKomut += "ORDER BY F.YILI, M.KPSKODU, C.KPSKODU ";
 
-                System.Data.DataTable dt = null;
-
-                dt = VtIslem.ExecuteReader(sqlKomut);
+                System.Data.DataTable dt = VtIslem.ExecuteReader(sqlKomut);
 
                 long dtyil;
                 string dtMahalleAdi;

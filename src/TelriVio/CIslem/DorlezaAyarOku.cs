@@ -53,7 +53,6 @@ namespace TelriVio.CIslem
                     sonucBilgileri.deger = "1988";
                     string sqlKomut0 = " SELECT YILI FROM(SELECT YILI FROM BVKTAHAKKUKDETAY   TD WHERE  YILI>1980   ORDER BY YILI)  WHERE ROWNUM=1";
                     DataTable dt0 = VtIslem.ExecuteReader(sqlKomut0);
-                    int Sayi = ObjeDonustur.KentInt(dt0.Rows.Count);
                     if (dt0.Rows.Count == 0)
                     {
                         k.hataKodu = 3; // 3 kayıt bulunamadı
@@ -69,7 +68,6 @@ namespace TelriVio.CIslem
                     sonucBilgileri.deger = "1988";
                     string sqlKomut1 = " SELECT YILI FROM(SELECT YILI FROM BVKTAHSILATMAKBUZBASLIK  TD WHERE  YILI>1980   ORDER BY YILI)  WHERE ROWNUM=1";
                     DataTable dt1 = VtIslem.ExecuteReader(sqlKomut1);
-                    int Sayi = ObjeDonustur.KentInt(dt1.Rows.Count);
                     if (dt1.Rows.Count == 0)
                     {
                         k.hataKodu = 3; // 3 kayıt bulunamadı

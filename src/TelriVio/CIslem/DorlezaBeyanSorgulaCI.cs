@@ -132,8 +132,7 @@ namespace TelriVio.CIslem
                 // The ORDER BY applies to the whole union, which is why every branch must expose a
                 // BEYANTARIHI column.
                 vSatirSiraSQL += " ORDER BY BEYANTARIHI";
-                System.Data.DataTable vMapoltable = null;
-                vMapoltable = VtIslem.ExecuteReader(vSatirSiraSQL);
+                System.Data.DataTable vMapoltable = VtIslem.ExecuteReader(vSatirSiraSQL);
                 // The array is sized to the row count, so an empty result gives a zero-length
                 // array. This replaces the one-element placeholder from the start of the method.
                 yollanacakBeyanListesi = new beyanBilgisiType[vMapoltable.Rows.Count];

@@ -68,9 +68,7 @@ namespace TelriVio.CIslem
             {
                 string sql = @"SELECT KODU,ADI,ASINMAGRUPKODU FROM SBTINSAATTURU ORDER BY KODU";
 
-                DataTable dt = null;
-
-                dt = VtIslem.ExecuteReader(sql);
+                DataTable dt = VtIslem.ExecuteReader(sql);
 
                 // The array is sized from the row count, so a table with no rows gives an empty
                 // array and the loop is skipped.
@@ -89,7 +87,7 @@ namespace TelriVio.CIslem
 
                     insaatTuruType insaat = new insaatTuruType();
                     insaat.insaatTurKodu = id.ToString();
-                    insaat.insaatTurAdi = insaatTuruAdi.ToString();
+                    insaat.insaatTurAdi = insaatTuruAdi;
 
                     insaatTur[j] = insaat;
 
@@ -169,9 +167,7 @@ namespace TelriVio.CIslem
             {
                 string sql = @"SELECT KODU,ADI FROM SBTKULLANIMTURU ORDER BY KODU";
 
-                DataTable dt = null;
-
-                dt = VtIslem.ExecuteReader(sql);
+                DataTable dt = VtIslem.ExecuteReader(sql);
 
                 _insaat = new insaatKullanimSekliType[dt.Rows.Count];
 
@@ -188,7 +184,7 @@ namespace TelriVio.CIslem
 
                     insaatKullanimSekliType insaat = new insaatKullanimSekliType();
                     insaat.insaatKullanimSekliKodu = id.ToString();
-                    insaat.insaatKullanimSekliAdi = insaatAdi.ToString();
+                    insaat.insaatKullanimSekliAdi = insaatAdi;
 
                     _insaat[j] = insaat;
 
@@ -263,9 +259,7 @@ namespace TelriVio.CIslem
             {
                 string sql = @"SELECT KODU,ADI FROM SBTINSAATSINIFI ORDER BY KODU";
 
-                DataTable dt = null;
-
-                dt = VtIslem.ExecuteReader(sql);
+                DataTable dt = VtIslem.ExecuteReader(sql);
 
                 insaatSinif = new insaatSinifiType[dt.Rows.Count];
 
@@ -280,7 +274,7 @@ namespace TelriVio.CIslem
 
                     insaatSinifiType insaat = new insaatSinifiType();
                     insaat.insaatSinifKodu = id.ToString();
-                    insaat.insaatSinifAdi = insaatSinifAdi.ToString();
+                    insaat.insaatSinifAdi = insaatSinifAdi;
 
                     insaatSinif[j] = insaat;
 

@@ -67,9 +67,7 @@ namespace TelriVio.CIslem
                                 INNER JOIN NUMMAHALLE M ON K.ID=M.NUMKOYID
                                WHERE IL.KPSKODU = " + SqlVtIslem.SqlKolonEkle(kent.belreraIlceKpsKodu);
 
-                DataTable dt = null;
-
-                dt = VtIslem.ExecuteReader(sql);
+                DataTable dt = VtIslem.ExecuteReader(sql);
                 mahalle = new mahalleBilgisiType[dt.Rows.Count];
 
                 int j = 0;
@@ -87,7 +85,7 @@ namespace TelriVio.CIslem
 
                     mahalleBilgisiType mahalleBilgi = new mahalleBilgisiType();
                     mahalleBilgi.mahalleKodu = mahalleKodu.ToString();
-                    mahalleBilgi.mahalleAdi = mahalleAdi.ToString();
+                    mahalleBilgi.mahalleAdi = mahalleAdi;
 
                     mahalle[j] = mahalleBilgi;
 

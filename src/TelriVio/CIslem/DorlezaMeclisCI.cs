@@ -47,8 +47,6 @@ namespace TelriVio.CIslem
                   sonuc.toplantiTarihi= ObjeDonustur.KentDbDate(dt.Rows[0]["TARIHI"]).Value;
                   sonuc.toplantiSaati = ObjeDonustur.KentDbString(dt.Rows[0]["SAAT"]);
            
-                  detailType[] internalDetaylar;
-                  internalDetaylar = new detailType[1];
 
                   sorgu = "SELECT  GUNDEMNO,GUNDEMMADDESI FROM  YAZIGUNDEMMADDE  WHERE  YAZIENCUMENGUNDEMID=" + ObjeDonustur.KentDbString(dt.Rows[0]["ID"]);
                   sorgu+= "  ORDER BY GUNDEMNO ";
@@ -76,11 +74,6 @@ namespace TelriVio.CIslem
             sonuc.belediyeKodu = sorgukriteri.belediyeKodu;
             sonuc.sonucKodu = islemSonucType.sonucKodu;
             sonuc.sonucAciklamasi = islemSonucType.sonucAciklamasi;
-
-
-            if (kent.hataKodu == 0)
-            {
-            }
 
             return sonuc;
         }
@@ -168,11 +161,6 @@ namespace TelriVio.CIslem
             sonuc.sonucKodu = islemSonucType.sonucKodu;
             sonuc.sonucAciklamasi = islemSonucType.sonucAciklamasi;
 
-
-            if (kent.hataKodu == 0)
-            {
-            }
-
             return sonuc;
         }
 
@@ -236,11 +224,6 @@ namespace TelriVio.CIslem
             sonuc.belediyeKodu = sorgukriteri.belediyeKodu;
             sonuc.sonucKodu = islemSonucType.sonucKodu;
             sonuc.sonucAciklamasi = islemSonucType.sonucAciklamasi;
-
-
-            if (kent.hataKodu == 0)
-            {
-            }
 
             return sonuc;
         }

@@ -65,11 +65,9 @@ namespace TelriVio.CIslem
                 // SBTSICILGRUPID filters narrow the match further, and the address comes from
                 // FN_BVKSICILADRES in the same query.
                 string sql = @"SELECT S.KODU,S.ADI,S.SOYADI,S.BABAADI,S.ANAADI,S.DOGUMYERI,S.DOGUMTARIHI,S.EVTEL,S.ISTEL,S.CEPTEL,S.EPOSTA,S.ACIKLAMA,FN_BVKSICILADRES(S.ID) ADRES
-                           FROM BVKSICIL S WHERE ROWNUM=1 AND S.MUKELLEFTIPI=1 AND S.SBTSICILGRUPID=3 AND S.TCKIMLIKNO=" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentLong(sicilTc));
+                           FROM BVKSICIL S WHERE ROWNUM=1 AND S.MUKELLEFTIPI=1 AND S.SBTSICILGRUPID=3 AND S.TCKIMLIKNO=" + SqlVtIslem.SqlKolonEkle(sicilTc);
 
-                DataTable dt = null;
-
-                dt = VtIslem.ExecuteReader(sql);
+                DataTable dt = VtIslem.ExecuteReader(sql);
                 sicil = new sicilBilgisiType[dt.Rows.Count];
 
                 int j = 0;
@@ -96,8 +94,8 @@ namespace TelriVio.CIslem
 
                     sicilBilgisiType sicilBilgi = new sicilBilgisiType();
                     sicilBilgi.sicilNo = id.ToString();
-                    sicilBilgi.adi = sicilAdi.ToString();
-                    sicilBilgi.soyadi = soyadi.ToString();
+                    sicilBilgi.adi = sicilAdi;
+                    sicilBilgi.soyadi = soyadi;
                     sicilBilgi.babaAdi = babaAdi;
                     sicilBilgi.anaAdi = anaAdi;
                     // If the birth date is null, Convert.ToDateTime returns DateTime.MinValue

@@ -70,9 +70,7 @@ namespace TelriVio.CIslem
                                 INNER JOIN NUMMAHALLE M ON C.NUMMAHALLEID=M.ID
                             WHERE M.KPSKODU=" + SqlVtIslem.SqlKolonEkle(mahalleKodu) + " ORDER BY  C.KPSKODU";
 
-                DataTable dt = null;
-
-                dt = VtIslem.ExecuteReader(sql);
+                DataTable dt = VtIslem.ExecuteReader(sql);
                 sokak = new sokakCaddeBilgisiType[dt.Rows.Count];
 
                 int j = 0;
@@ -87,7 +85,7 @@ namespace TelriVio.CIslem
 
                     sokakCaddeBilgisiType sokakBilgi = new sokakCaddeBilgisiType();
                     sokakBilgi.sokakCaddeKodu = sokakKodu.ToString();
-                    sokakBilgi.sokakCaddeAdi = sokakAdi.ToString();
+                    sokakBilgi.sokakCaddeAdi = sokakAdi;
 
                     sokak[j] = sokakBilgi;
 
@@ -172,9 +170,7 @@ namespace TelriVio.CIslem
                                 INNER JOIN NUMMAHALLE M ON C.NUMMAHALLEID=M.ID
                             WHERE M.KPSKODU=" + SqlVtIslem.SqlKolonEkle(mahalleKodu) + " ORDER BY  C.KPSKODU";
 
-                DataTable dt = null;
-
-                dt = VtIslem.ExecuteReader(sql);
+                DataTable dt = VtIslem.ExecuteReader(sql);
                 sokak = new sokakCaddeBilgisiType[dt.Rows.Count];
 
                 int j = 0;
@@ -188,7 +184,7 @@ namespace TelriVio.CIslem
 
                     sokakCaddeBilgisiType sokakBilgi = new sokakCaddeBilgisiType();
                     sokakBilgi.sokakCaddeKodu = sokakKodu.ToString();
-                    sokakBilgi.sokakCaddeAdi = sokakAdi.ToString();
+                    sokakBilgi.sokakCaddeAdi = sokakAdi;
 
                     sokak[j] = sokakBilgi;
 
