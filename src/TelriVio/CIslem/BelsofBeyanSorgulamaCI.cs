@@ -62,10 +62,8 @@ namespace TelriVio.CIslem
             {
                 string SQL = "";
 
-                VtIslem vtIslem = new VtIslem();
-
                 SQL = "SELECT * FROM TASINMAZBEYAN B WHERE b.KISITCKIMLIKNO = " + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentString(sorgukriteri.tcKimlikNo));
-                if (sorgukriteri.beyanTuru != 0)
+                if (sorgukriteri.beyanTuru != eBeyanSorgulamaGTypeBeyanTuru.EMLAK)
                 {
                     SQL = SQL + " AND B.BEYANTURU=" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentString(sorgukriteri.beyanTuru));
                 }
@@ -533,8 +531,6 @@ namespace TelriVio.CIslem
             try
             {
                 string SQL = "";
-
-                VtIslem vtIslem = new VtIslem();
 
                 SQL = @"SELECT H.BVKBEYANID,H.SICILKODU,BEYANTURUADI,KULLANIMTURU,TAPUMUDPAFTA,TAPUMUDADA,TAPUMUDPARSEL,ADRESNO,BEYANADRES FROM V_EMLAKBEYANHESAP H  
                         WHERE BEYANKAPANMISMI=0 AND H.YILI= FN_EMLAKBEYANSONYILI (H.BVKBEYANID) AND H.SICILTCKIMLIKNO=" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentString(sorgukriteri.tcKimlikNo));

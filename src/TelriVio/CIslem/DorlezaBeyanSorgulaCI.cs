@@ -39,8 +39,8 @@ namespace TelriVio.CIslem
         {
             Kent kent = new Kent();
             kent.hataKodu = 0;
-            // The identity number goes through KentLong here and again where it is placed in each
-            // query, so every branch uses the same converted value.
+            // The identity number goes through KentLong once here, so every branch uses the same
+            // converted value.
             long vTCNo = ObjeDonustur.KentLong(sorgukriteri.tcKimlikNo);
             beyanBilgileriSorgulamaCType geridonen = new beyanBilgileriSorgulamaCType();
             beyanBilgisiType[] yollanacakBeyanListesi = new beyanBilgisiType[1];
@@ -100,7 +100,7 @@ namespace TelriVio.CIslem
                     vSatirSiraSQL = @"SELECT V.SICILTCKIMLIKNO,V.SICILKODU,V.SICILADI||' '|| V.SICILSOYADI ADSOYAD,V.BVKBEYANID,V.SICILBEYANSIRA,FN_BVKBEYANTIPIADI(V.BEYANTIPI) BEYANTURU,V.BEYANTARIHI,V.TAPUMUDADA,
                         V.TAPUMUDPAFTA,V.TAPUMUDPARSEL,V.RAYICBEDEL, V.IKTISAPTARIHI EDINMETARIHI,
                         V.BAGIMSIZBOLUMARSAALANI,V.BAGIMSIZBOLUMARSAPAY,V.BAGIMSIZBOLUMARSAPAYDA,V.DISTANDISAALANI,V.DISTANDISAPAY,V.DISTANDISAPAYDA,V.BEYANACIKLAMA,V.BOLUMTIPI,V.BEYANADRES
-                        FROM V_EMLAKBEYANHESAP V  WHERE V.BEYANKAPANMISMI=0 AND FN_EMLAKBEYANSONYILI(V.BVKBEYANID)=V.YILI AND  V.SICILTCKIMLIKNO=" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentLong(vTCNo)) + @"
+                        FROM V_EMLAKBEYANHESAP V  WHERE V.BEYANKAPANMISMI=0 AND FN_EMLAKBEYANSONYILI(V.BVKBEYANID)=V.YILI AND  V.SICILTCKIMLIKNO=" + SqlVtIslem.SqlKolonEkle(vTCNo) + @"
                         UNION ALL";
                 }
                 if (vtEmlak.VtObjeVarmi("V_CTVBEYAN"))
@@ -111,7 +111,7 @@ namespace TelriVio.CIslem
                     vSatirSiraSQL += @" SELECT V.TCKIMLIKNO SICILTCKIMLIKNO,V.SICILKODU,V.SICILADI||' '|| V.SICILSOYADI ADSOYAD,V.BVKBEYANID,V.SICILBEYANSIRA,FN_BVKBEYANTIPIADI(V.BEYANTIPI) BEYANTURU,V.BEYANTARIHI, 0 TAPUMUDADA
                         ,'' TAPUMUDPAFTA,'' TAPUMUDPARSEL,0 RAYICBEDEL, V.MUKELLEFIYETBASLAMATARIHI EDINMETARIHI,
                         0 BAGIMSIZBOLUMARSAALANI, 0 BAGIMSIZBOLUMARSAPAY , 0 BAGIMSIZBOLUMARSAPAYDA,0 DISTANDISAALANI, 0 DISTANDISAPAY, 0 DISTANDISAPAYDA,V.BEYANACIKLAMA,V.BOLUMTIPI,V.BEYANADRES
-                        FROM V_CTVBEYAN V WHERE V.BEYANKAPANMISMI=0 AND V.TCKIMLIKNO=" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentLong(vTCNo)) + @"
+                        FROM V_CTVBEYAN V WHERE V.BEYANKAPANMISMI=0 AND V.TCKIMLIKNO=" + SqlVtIslem.SqlKolonEkle(vTCNo) + @"
                         UNION ALL";
                 }
                 // The advertising view has no declaration type column, so the literal 9 is passed
@@ -122,44 +122,44 @@ namespace TelriVio.CIslem
                         0 BAGIMSIZBOLUMARSAALANI, 0 BAGIMSIZBOLUMARSAPAY , 0 BAGIMSIZBOLUMARSAPAYDA,0 DISTANDISAALANI, 0 DISTANDISAPAY, 0 DISTANDISAPAYDA,V.ACIKLAMA BEYANACIKLAMA ,
                         FN_BVKBEYANBOLUMTIPI(9) BOLUMTIPI,V.BEYANADRES
                         FROM V_REKLAMBEYANDAKIREKLAMLAR v
-                        WHERE V.BEYANKAPANMISMI=0 AND V.TCKIMLIKNO=" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentLong(vTCNo)) + @"
+                        WHERE V.BEYANKAPANMISMI=0 AND V.TCKIMLIKNO=" + SqlVtIslem.SqlKolonEkle(vTCNo) + @"
                         UNION ALL
                         SELECT  V.SICILTCKIMLIKNO,V.SICILKODU,V.SICILADI||' '|| V.SICILSOYADI ADSOYAD,V.BVKBEYANID,V.SICILBEYANSIRA,FN_BVKBEYANTIPIADI(V.BEYANTIPI) BEYANTURU,V.BEYANTARIHI, 0 TAPUMUDADA
                         ,'' TAPUMUDPAFTA,'' TAPUMUDPARSEL,0 RAYICBEDEL, V.SOZLESMEBASLAMATARIHI EDINMETARIHI,
                         0 BAGIMSIZBOLUMARSAALANI, 0 BAGIMSIZBOLUMARSAPAY , 0 BAGIMSIZBOLUMARSAPAYDA,0 DISTANDISAALANI, 0 DISTANDISAPAY, 0 DISTANDISAPAYDA,V.BEYANACIKLAMA,V.BOLUMTIPI,V.BEYANADRES
-                        FROM V_KIRABEYAN V  WHERE V.BEYANKAPANMISMI=0 AND V.SICILTCKIMLIKNO=" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentLong(vTCNo)) + "";
+                        FROM V_KIRABEYAN V  WHERE V.BEYANKAPANMISMI=0 AND V.SICILTCKIMLIKNO=" + SqlVtIslem.SqlKolonEkle(vTCNo) + "";
 
                 // The ORDER BY applies to the whole union, which is why every branch must expose a
                 // BEYANTARIHI column.
                 vSatirSiraSQL += " ORDER BY BEYANTARIHI";
-                System.Data.DataTable vMapoltable = VtIslem.ExecuteReader(vSatirSiraSQL);
+                System.Data.DataTable vTablo = VtIslem.ExecuteReader(vSatirSiraSQL);
                 // The array is sized to the row count, so an empty result gives a zero-length
                 // array. This replaces the one-element placeholder from the start of the method.
-                yollanacakBeyanListesi = new beyanBilgisiType[vMapoltable.Rows.Count];
+                yollanacakBeyanListesi = new beyanBilgisiType[vTablo.Rows.Count];
                 long vSicilKodu; string vSicilAdi; string vBeyanAdres; string vSicilBeyanSira; string vBeyanTuru; DateTime? vBeyanTarihi; string vTapuMudAda; string vTapuMudPafta; string vTapuMudParsel;
                 decimal vRayic; DateTime? vEdinmeTarihi; decimal vArsaAlani; string   vArsaPay; string   vArsaPayda; string   vBinaAlani; string   vBinaPay; string   vBinaPayda; string   vAciklama; int vBolumTipi;
                 int vSatirSiraNo = 0;
-                while (vSatirSiraNo < vMapoltable.Rows.Count)
+                while (vSatirSiraNo < vTablo.Rows.Count)
                 {
-                    vSicilKodu = ObjeDonustur.KentLong(vMapoltable.Rows[vSatirSiraNo]["SICILKODU"]);
-                    vSicilAdi = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["ADSOYAD"]);
-                    vBeyanAdres = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["BEYANADRES"]);
-                    vSicilBeyanSira = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["SICILBEYANSIRA"]);
-                    vBeyanTuru = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["BEYANTURU"]);
-                    vBeyanTarihi = ObjeDonustur.KentDate(vMapoltable.Rows[vSatirSiraNo]["BEYANTARIHI"]);
-                    vTapuMudAda = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["TAPUMUDADA"]);
-                    vTapuMudPafta = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["TAPUMUDPAFTA"]);
-                    vTapuMudParsel = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["TAPUMUDPARSEL"]);
-                    vRayic = ObjeDonustur.KentDecimal(vMapoltable.Rows[vSatirSiraNo]["RAYICBEDEL"]);
-                    vEdinmeTarihi = ObjeDonustur.KentDate(vMapoltable.Rows[vSatirSiraNo]["EDINMETARIHI"]);
-                    vArsaAlani = ObjeDonustur.KentDecimal(vMapoltable.Rows[vSatirSiraNo]["BAGIMSIZBOLUMARSAALANI"]);
-                    vArsaPay = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["BAGIMSIZBOLUMARSAPAY"]);
-                    vArsaPayda = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["BAGIMSIZBOLUMARSAPAYDA"]);
-                    vBinaAlani = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["DISTANDISAALANI"]);
-                    vBinaPay = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["DISTANDISAPAY"]);
-                    vBinaPayda = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["DISTANDISAPAYDA"]);
-                    vAciklama = ObjeDonustur.KentString(vMapoltable.Rows[vSatirSiraNo]["BEYANACIKLAMA"]);
-                    vBolumTipi = ObjeDonustur.KentInt(vMapoltable.Rows[vSatirSiraNo]["BOLUMTIPI"]);
+                    vSicilKodu = ObjeDonustur.KentLong(vTablo.Rows[vSatirSiraNo]["SICILKODU"]);
+                    vSicilAdi = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["ADSOYAD"]);
+                    vBeyanAdres = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["BEYANADRES"]);
+                    vSicilBeyanSira = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["SICILBEYANSIRA"]);
+                    vBeyanTuru = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["BEYANTURU"]);
+                    vBeyanTarihi = ObjeDonustur.KentDate(vTablo.Rows[vSatirSiraNo]["BEYANTARIHI"]);
+                    vTapuMudAda = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["TAPUMUDADA"]);
+                    vTapuMudPafta = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["TAPUMUDPAFTA"]);
+                    vTapuMudParsel = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["TAPUMUDPARSEL"]);
+                    vRayic = ObjeDonustur.KentDecimal(vTablo.Rows[vSatirSiraNo]["RAYICBEDEL"]);
+                    vEdinmeTarihi = ObjeDonustur.KentDate(vTablo.Rows[vSatirSiraNo]["EDINMETARIHI"]);
+                    vArsaAlani = ObjeDonustur.KentDecimal(vTablo.Rows[vSatirSiraNo]["BAGIMSIZBOLUMARSAALANI"]);
+                    vArsaPay = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["BAGIMSIZBOLUMARSAPAY"]);
+                    vArsaPayda = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["BAGIMSIZBOLUMARSAPAYDA"]);
+                    vBinaAlani = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["DISTANDISAALANI"]);
+                    vBinaPay = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["DISTANDISAPAY"]);
+                    vBinaPayda = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["DISTANDISAPAYDA"]);
+                    vAciklama = ObjeDonustur.KentString(vTablo.Rows[vSatirSiraNo]["BEYANACIKLAMA"]);
+                    vBolumTipi = ObjeDonustur.KentInt(vTablo.Rows[vSatirSiraNo]["BOLUMTIPI"]);
                     // Negative register codes are clamped to 0.
                     if (vSicilKodu < 0)
                         vSicilKodu = 0;

@@ -82,28 +82,28 @@ namespace TelriVio.CIslem
                                 INNER JOIN V_BVKBORCEX S ON SI.ID=S.BVKSICILID
                                 WHERE  SI.MUKELLEFTIPI=1 AND  SI.KODU>0 AND SI.TCKIMLIKNO=" + ObjeDonustur.KentLong(vTCNo).ToString() + "";
                 vSatirSiraSQL += " ORDER BY S.VADETARIHI";
-                System.Data.DataTable vMapoltable = VtIslem.ExecuteReader(vSatirSiraSQL);
+                System.Data.DataTable vTablo = VtIslem.ExecuteReader(vSatirSiraSQL);
                 // The array is sized to the row count and replaces the one-element placeholder
                 // from the start of the method.
-                yollanacakBorcListesi = new borcBilgileriType[vMapoltable.Rows.Count];
+                yollanacakBorcListesi = new borcBilgileriType[vTablo.Rows.Count];
                 long vSicilKodu; string vSicilAdi; string vVergiAdi; string vDonem; string vOlayKodu; string vOlayAdi; DateTime? vTahakkukTarihi; DateTime? vVadeTarihi; decimal vTahakkukTutar; decimal vGecikme; string vAdresBilgisi; int vBolumTipi;
 
                 int vSatirSiraNo = 0;
-                while (vSatirSiraNo < vMapoltable.Rows.Count)
+                while (vSatirSiraNo < vTablo.Rows.Count)
                 {
-                    vSicilKodu = ObjeDonustur.KentDbLong(vMapoltable.Rows[vSatirSiraNo]["SICILKODU"]);
-                    vSicilAdi = ObjeDonustur.KentDbString(vMapoltable.Rows[vSatirSiraNo]["ADSOYADI"]);
-                    vAdresBilgisi = ObjeDonustur.KentDbString(vMapoltable.Rows[vSatirSiraNo]["BEYANADRES"]);
-                    vTahakkukTutar = ObjeDonustur.KentDbDecimal(vMapoltable.Rows[vSatirSiraNo]["TOPLAM"]);
-                    vTahakkukTarihi = ObjeDonustur.KentDbDate(vMapoltable.Rows[vSatirSiraNo]["TAHAKKUKTARIHI"]);
-                    vVadeTarihi = ObjeDonustur.KentDbDate(vMapoltable.Rows[vSatirSiraNo]["VADETARIHI"]);
-                    vVergiAdi = ObjeDonustur.KentDbString(vMapoltable.Rows[vSatirSiraNo]["VERGIADI"]);
+                    vSicilKodu = ObjeDonustur.KentDbLong(vTablo.Rows[vSatirSiraNo]["SICILKODU"]);
+                    vSicilAdi = ObjeDonustur.KentDbString(vTablo.Rows[vSatirSiraNo]["ADSOYADI"]);
+                    vAdresBilgisi = ObjeDonustur.KentDbString(vTablo.Rows[vSatirSiraNo]["BEYANADRES"]);
+                    vTahakkukTutar = ObjeDonustur.KentDbDecimal(vTablo.Rows[vSatirSiraNo]["TOPLAM"]);
+                    vTahakkukTarihi = ObjeDonustur.KentDbDate(vTablo.Rows[vSatirSiraNo]["TAHAKKUKTARIHI"]);
+                    vVadeTarihi = ObjeDonustur.KentDbDate(vTablo.Rows[vSatirSiraNo]["VADETARIHI"]);
+                    vVergiAdi = ObjeDonustur.KentDbString(vTablo.Rows[vSatirSiraNo]["VERGIADI"]);
                     // vOlayAdi is always empty, so the accrual name is the tax name followed by a
                     // trailing space.
                     vOlayAdi = "";
-                    vDonem = ObjeDonustur.KentDbString(vMapoltable.Rows[vSatirSiraNo]["YILI"]);
-                    vGecikme = ObjeDonustur.KentDbDecimal(vMapoltable.Rows[vSatirSiraNo]["GECIKME"]);
-                    vBolumTipi = ObjeDonustur.KentInt(vMapoltable.Rows[vSatirSiraNo]["BOLUMTIPI"]);
+                    vDonem = ObjeDonustur.KentDbString(vTablo.Rows[vSatirSiraNo]["YILI"]);
+                    vGecikme = ObjeDonustur.KentDbDecimal(vTablo.Rows[vSatirSiraNo]["GECIKME"]);
+                    vBolumTipi = ObjeDonustur.KentInt(vTablo.Rows[vSatirSiraNo]["BOLUMTIPI"]);
 
                     if (vSicilKodu < 0)
                         vSicilKodu = 0;
@@ -120,7 +120,7 @@ namespace TelriVio.CIslem
 
                     detailType vEklDetay = new detailType();
                     vEklenenBilgi.sicilNo = vSicilKodu.ToString();
-                    vEklenenBilgi.tahakkukNo = ObjeDonustur.KentDbString(vMapoltable.Rows[vSatirSiraNo]["BVKTAHAKKUKDETAYID"]);
+                    vEklenenBilgi.tahakkukNo = ObjeDonustur.KentDbString(vTablo.Rows[vSatirSiraNo]["BVKTAHAKKUKDETAYID"]);
                     vEklenenBilgi.adSoyadUnvan = vSicilAdi;
                     vEklenenBilgi.tahakkukTarihi = Convert.ToDateTime(vTahakkukTarihi);
                     vEklenenBilgi.tahakkukAdi = vVergiAdi + " " + vOlayAdi;

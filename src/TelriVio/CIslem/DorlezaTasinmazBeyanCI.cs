@@ -140,15 +140,15 @@ namespace TelriVio.CIslem
                 int V_ASANSORVARMI = 0;
                 int V_KALORIFERVARMI = 0;
 
-                DataTable dtEVAKNO;
+                DataTable dtMaxId;
                 bool kilitAlindi = false;
 
                 #endregion
                 try
                 {
                     System.Threading.Monitor.Enter(beyanKilidi, ref kilitAlindi);
-                    dtEVAKNO = DorlezaDestek.WS.Vt.VtIslem.ExecuteReader("SELECT MAX(ID) ID FROM TASINMAZBEYAN");
-                    Int64 V_ID = ObjeDonustur.KentLong(dtEVAKNO.Rows[0][0]) + 1;
+                    dtMaxId = DorlezaDestek.WS.Vt.VtIslem.ExecuteReader("SELECT MAX(ID) ID FROM TASINMAZBEYAN");
+                    Int64 V_ID = ObjeDonustur.KentLong(dtMaxId.Rows[0][0]) + 1;
 
                     string V_TASINMAZBEYANTURU = ObjeDonustur.KentString(sorgukriteri.tasinmazBeyanTuru);
                     string V_BASVURUACIKLAMA = ObjeDonustur.KentString(sorgukriteri.basvuruAciklama);
@@ -159,8 +159,8 @@ namespace TelriVio.CIslem
                     if (sorgukriteri.adinaIslemYapilanBilgileri != null)
                     {
                         V_ADINAISLEMYAPILANTUR = ObjeDonustur.KentString(sorgukriteri.adinaIslemYapilanBilgileri.adinaIslemYapilanTur);
-                        var organizeJsonData1 = JsonConvert.SerializeObject(sorgukriteri.adinaIslemYapilanBilgileri.adinaislemYapilan.Item);
-                        adinaIslemYapilanGercekKisiBilgileriType gercekKisi = JsonConvert.DeserializeObject<adinaIslemYapilanGercekKisiBilgileriType>(organizeJsonData1);
+                        var gercekKisiJson = JsonConvert.SerializeObject(sorgukriteri.adinaIslemYapilanBilgileri.adinaislemYapilan.Item);
+                        adinaIslemYapilanGercekKisiBilgileriType gercekKisi = JsonConvert.DeserializeObject<adinaIslemYapilanGercekKisiBilgileriType>(gercekKisiJson);
                         V_ISLEMYAPANTUR = ObjeDonustur.KentDbString(gercekKisi.islemYapanTur);
                         V_ADINAISLEMYAPILANTCKIMLIKNO = gercekKisi.adinaIslemYapilanTCKimlikNo;
                         V_ADINAISLEMYAPILANADI = gercekKisi.adinaIslemYapilanAdi;
