@@ -13,33 +13,33 @@ namespace TelriVio.CIslem
             Kent k = new Kent();
             k.hataKodu = 0;
             barkodluBelgeDogrulaCType sonucBilgileri = new barkodluBelgeDogrulaCType();
-            islemSonucType Sonuc = new islemSonucType();
+            islemSonucType islemSonuc = new islemSonucType();
             Sonuc s = new Sonuc();
             if (k.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
                 k.hataKodu = 2; k.hataAciklama = "Belediye Kodu Hatalı";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             if (k.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
                 k.hataKodu = 1; k.hataAciklama = "";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             if (k.belrerasifre != sorgukriteri.sifre)
             {
                 k.hataKodu = 1; k.hataAciklama = "";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             try
@@ -49,12 +49,12 @@ namespace TelriVio.CIslem
                 if (ObjeDonustur.KentString(sorgukriteri.barkodNo).StartsWith("BL_01"))
                 {
                     sqlKomut = @"SELECT ID, BARKOD, BVKSICILID, KODU, TCNO, TARIH, SAAT, AD, SOYAD, BELGE
-                    FROM EMOBEMLAKRAYIC M  WHERE BARKOD=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.barkodNo) + " AND TCNO=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.tcKimlikNo) + "";
+                    FROM EMOBEMLAKRAYIC M  WHERE BARKOD=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.barkodNo) + " AND TCNO=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.tcKimlikNo);
                 }
                 else 
                 {
                     sqlKomut = @"SELECT ID, BARKOD, PERSONELTIPI, MAASID, TCNO, TARIH, SAAT, AD, SOYAD,  BELGE
-                    FROM EMOB_PERSONELMAAS M  WHERE BARKOD=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.barkodNo) + " AND TCNO=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.tcKimlikNo) + "";
+                    FROM EMOB_PERSONELMAAS M  WHERE BARKOD=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.barkodNo) + " AND TCNO=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.tcKimlikNo);
 
                 }
 
@@ -71,10 +71,10 @@ namespace TelriVio.CIslem
                 else
                 {
                     k.hataKodu = 3; k.hataAciklama = "Kayıt bulunamadı";
-                    Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                    islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                     sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                    sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                    sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                    sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                    sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
 
                     return sonucBilgileri;
                 }
@@ -84,10 +84,10 @@ namespace TelriVio.CIslem
                 k.hataKodu = 4;
                 k.hataAciklama = Convert.ToString(ex);
             }
-            Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+            islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
             sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-            sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-            sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+            sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+            sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
             return sonucBilgileri;
         }
 
@@ -96,33 +96,33 @@ namespace TelriVio.CIslem
             Kent k = new Kent();
             k.hataKodu = 0;
             barkodluBelgeDogrulaCType sonucBilgileri = new barkodluBelgeDogrulaCType();
-            islemSonucType Sonuc = new islemSonucType();
+            islemSonucType islemSonuc = new islemSonucType();
             Sonuc s = new Sonuc();
             if (k.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
                 k.hataKodu = 2; k.hataAciklama = "Belediye Kodu Hatalı";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             if (k.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
                 k.hataKodu = 1; k.hataAciklama = "";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             if (k.belrerasifre != sorgukriteri.sifre)
             {
                 k.hataKodu = 1; k.hataAciklama = "";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             try
@@ -130,7 +130,7 @@ namespace TelriVio.CIslem
                 if (ObjeDonustur.KentString(sorgukriteri.barkodNo).StartsWith("BL_01"))
                     return barkodluBelgeDogrula(new barkodluBelgeDogrulaGType { belediyeKodu = sorgukriteri.belediyeKodu, kullaniciAdi = sorgukriteri.kullaniciAdi, sifre = sorgukriteri.sifre, barkodNo = sorgukriteri.barkodNo, tcKimlikNo = sorgukriteri.tcKimlikNo });
                 string sqlKomut = @"SELECT ID, BARKOD, PERSONELTIPI, MAASID, TCNO, TARIH, SAAT, AD, SOYAD,  BELGE
-                  FROM EMOB_PERSONELMAAS M  WHERE BARKOD=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.barkodNo) + " AND TCNO=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.tcKimlikNo) + "";
+                  FROM EMOB_PERSONELMAAS M  WHERE BARKOD=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.barkodNo) + " AND TCNO=" + SqlVtIslem.SqlKolonEkle(sorgukriteri.tcKimlikNo);
 
                 System.Data.DataTable dt = VtIslem.ExecuteReader(sqlKomut);
 
@@ -145,10 +145,10 @@ namespace TelriVio.CIslem
                 else
                 {
                     k.hataKodu = 3; k.hataAciklama = "Kayıt bulunamadı";
-                    Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                    islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                     sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                    sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                    sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                    sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                    sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
 
                     return sonucBilgileri;
                 }
@@ -158,10 +158,10 @@ namespace TelriVio.CIslem
                 k.hataKodu = 4;
                 k.hataAciklama = Convert.ToString(ex);
             }
-            Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+            islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
             sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-            sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-            sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+            sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+            sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
             return sonucBilgileri;
         }
        

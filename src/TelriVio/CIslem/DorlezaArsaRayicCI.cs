@@ -17,33 +17,33 @@ namespace TelriVio.CIslem
             long caddeSokakKodu = ObjeDonustur.KentLong(sorgukriteri.caddeSokakKodu);
             arsaRayicBedelBilgisiCType sonucBilgileri = new arsaRayicBedelBilgisiCType();
             arsaRayicBedelBilgisiType[] arsaRayicBedelListesi = new arsaRayicBedelBilgisiType[1];
-            islemSonucType Sonuc = new islemSonucType();
+            islemSonucType islemSonuc = new islemSonucType();
             Sonuc s = new Sonuc();
             if (k.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
                 k.hataKodu = 2; k.hataAciklama = "Belediye Kodu Hatalı";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             if (k.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
                 k.hataKodu = 1; k.hataAciklama = "";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             if (k.belrerasifre != sorgukriteri.sifre)
             {
                 k.hataKodu = 1; k.hataAciklama = "";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             try
@@ -119,10 +119,10 @@ namespace TelriVio.CIslem
                 k.hataAciklama = Convert.ToString(ex);
 
             }
-            Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+            islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
             sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-            sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-            sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+            sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+            sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
             if (k.hataKodu == 0)
             {
                 sonucBilgileri.arsaRayicBedelListesi = arsaRayicBedelListesi;
@@ -140,33 +140,33 @@ namespace TelriVio.CIslem
             long caddeSokakKodu = ObjeDonustur.KentLong(sorgukriteri.caddeSokakKodu);
             arsaRayicBedelBilgisiCType sonucBilgileri = new arsaRayicBedelBilgisiCType();
             arsaRayicBedelBilgisiType[] arsaRayicBedelListesi = new arsaRayicBedelBilgisiType[1];
-            islemSonucType Sonuc = new islemSonucType();
+            islemSonucType islemSonuc = new islemSonucType();
             Sonuc s = new Sonuc();
             if (k.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
                 k.hataKodu = 2; k.hataAciklama = "Belediye Kodu Hatalı";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             if (k.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
                 k.hataKodu = 1; k.hataAciklama = "";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             if (k.belrerasifre != sorgukriteri.sifre)
             {
                 k.hataKodu = 1; k.hataAciklama = "";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             try
@@ -242,10 +242,10 @@ namespace TelriVio.CIslem
                 k.hataAciklama = Convert.ToString(ex);
 
             }
-            Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+            islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
             sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-            sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-            sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+            sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+            sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
             if (k.hataKodu == 0)
             {
                 sonucBilgileri.arsaRayicBedelListesi = arsaRayicBedelListesi;

@@ -17,33 +17,33 @@ namespace TelriVio.CIslem
             Kent k = new Kent();
             k.hataKodu = 0;
             ayarOkuCType sonucBilgileri = new ayarOkuCType();
-            islemSonucType Sonuc = new islemSonucType();
+            islemSonucType islemSonuc = new islemSonucType();
             Sonuc s = new Sonuc();
             if (k.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
             {
                 k.hataKodu = 2; k.hataAciklama = "Belediye Kodu Hatalı";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             if (k.belrerakullaniciAdi != sorgukriteri.kullaniciAdi)
             {
                 k.hataKodu = 1; k.hataAciklama = "";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             if (k.belrerasifre != sorgukriteri.sifre)
             {
                 k.hataKodu = 1; k.hataAciklama = "";
-                Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+                islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
                 sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-                sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-                sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+                sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+                sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
                 return sonucBilgileri;
             }
             try
@@ -84,10 +84,10 @@ namespace TelriVio.CIslem
                 k.hataKodu = 4;
                 k.hataAciklama = Convert.ToString(ex);
             }
-            Sonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
+            islemSonuc = s.sonucIslem(k.hataKodu, k.hataAciklama);
             sonucBilgileri.belediyeKodu = sorgukriteri.belediyeKodu;
-            sonucBilgileri.sonucKodu = Sonuc.sonucKodu;
-            sonucBilgileri.sonucAciklamasi = Sonuc.sonucAciklamasi;
+            sonucBilgileri.sonucKodu = islemSonuc.sonucKodu;
+            sonucBilgileri.sonucAciklamasi = islemSonuc.sonucAciklamasi;
 
 
             return sonucBilgileri;

@@ -80,7 +80,7 @@ namespace TelriVio.CIslem
                             S.VADETARIHI,S.VERGIADI,S.BEYANADRES
                                  FROM  BVKSICIL SI
                                 INNER JOIN V_BVKBORCEX S ON SI.ID=S.BVKSICILID
-                                WHERE  SI.MUKELLEFTIPI=1 AND  SI.KODU>0 AND SI.TCKIMLIKNO=" + ObjeDonustur.KentLong(vTCNo).ToString() + "";
+                                WHERE  SI.MUKELLEFTIPI=1 AND  SI.KODU>0 AND SI.TCKIMLIKNO=" + vTCNo.ToString();
                 vSatirSiraSQL += " ORDER BY S.VADETARIHI";
                 System.Data.DataTable vTablo = VtIslem.ExecuteReader(vSatirSiraSQL);
                 // The array is sized to the row count and replaces the one-element placeholder

@@ -80,7 +80,7 @@ namespace TelriVio.CIslem
                             T.VADETARIHI,T.VERGIADI,  FN_NUMADRES (T.NUMBAGIMSIZBOLUMID) AS BEYANADRES,T.IPTALTUTAR
                                  FROM  BVKSICIL SI
                                 INNER JOIN V_BVKTAHAKKUKDETAY T ON SI.ID=T.BVKSICILID
-                                WHERE T.TOPLAM>0 AND T.TOPLAM!=T.IPTALTUTAR AND  SI.MUKELLEFTIPI=1 AND  SI.KODU>0 AND SI.TCKIMLIKNO=" + global::Kent.Common.ObjeDonustur.KentLong(tc).ToString();
+                                WHERE T.TOPLAM>0 AND T.TOPLAM!=T.IPTALTUTAR AND  SI.MUKELLEFTIPI=1 AND  SI.KODU>0 AND SI.TCKIMLIKNO=" + tc.ToString();
                     // Oldest assessment date first, so the gateway gets the list in chronological
                     // order.
                     sorgu += " ORDER BY T.TAHAKKUKTARIHI";

@@ -71,7 +71,7 @@ namespace TelriVio.CIslem
                     string sorgu = @"SELECT M.SICILKODU,M.SICILADI||' '|| M.SICILSOYADI ADSOYADI,M.MAKBUZTARIHI,M.MAKBUZSERI,
                          M.MAKBUZNO,M.TOPLAM,M.GECIKME,M.SONUCTOPLAM ,M.ACIKLAMA,M.YILI||'/'|| M.TAKSITNO YILDONEM,M.BOLUMTIPI,M.VERGIADI
                       FROM  BVKSICIL S  
-                      INNER JOIN V_BVKTAHSILATMAKBUZDETAY M ON S.ID=M.BVKSICILID WHERE  S.MUKELLEFTIPI=1 AND  S.TCKIMLIKNO =" + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(global::Kent.Common.ObjeDonustur.KentLong(tc));
+                      INNER JOIN V_BVKTAHSILATMAKBUZDETAY M ON S.ID=M.BVKSICILID WHERE  S.MUKELLEFTIPI=1 AND  S.TCKIMLIKNO =" + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(tc);
                     // Oldest receipt date first.
                     sorgu += " ORDER BY M.MAKBUZTARIHI";
                     System.Data.DataTable dr = DorlezaDestek.WS.Vt.VtIslem.ExecuteReader(sorgu);
@@ -91,7 +91,7 @@ namespace TelriVio.CIslem
                         string Okc_makbuzseri = global::Kent.Common.ObjeDonustur.KentString(dr.Rows[i]["MAKBUZSERI"]);
                         string Okc_yildonem = global::Kent.Common.ObjeDonustur.KentString(dr.Rows[i]["YILDONEM"]);
                         decimal Okc_toplam = global::Kent.Common.ObjeDonustur.KentDecimal(dr.Rows[i]["TOPLAM"]);
-                        decimal Okc_gecicmezam = global::Kent.Common.ObjeDonustur.KentDecimal(dr.Rows[i]["GECIKME"]);
+                        decimal Okc_gecikmezam = global::Kent.Common.ObjeDonustur.KentDecimal(dr.Rows[i]["GECIKME"]);
                         decimal Okc_sonuctop = global::Kent.Common.ObjeDonustur.KentDecimal(dr.Rows[i]["SONUCTOPLAM"]);
                         string Okc_aciklama = global::Kent.Common.ObjeDonustur.KentString(dr.Rows[i]["ACIKLAMA"]);
 
@@ -126,7 +126,7 @@ namespace TelriVio.CIslem
                         tahsilatlis_OutParam.makbuzBilgisi = Okc_makbuzseri;
                         tahsilatlis_OutParam.yilDonem = Okc_yildonem;
                         tahsilatlis_OutParam.tahakkukTutar = Okc_toplam;
-                        tahsilatlis_OutParam.gecikmeZammi = Okc_gecicmezam;
+                        tahsilatlis_OutParam.gecikmeZammi = Okc_gecikmezam;
                         // The collected amount is SONUCTOPLAM, the base amount with its late
                         // fee. Fields such as BOLUMTIPI are selected but not put into the answer.
                         tahsilatlis_OutParam.tahsilatTutar = Okc_sonuctop;

@@ -80,7 +80,7 @@ namespace TelriVio.CIslem
                     String sSql = @"SELECT M.SICILKODU,M.SICILADI||' '|| M.SICILSOYADI ADSOYADI,M.MAKBUZTARIHI,M.MAKBUZSERI,
                          M.MAKBUZNO,M.TOPLAM,M.GECIKME,M.SONUCTOPLAM ,M.ACIKLAMA,M.YILI||'/'|| M.TAKSITNO YILDONEM,M.BOLUMTIPI,M.VERGIADI
                       FROM  BVKSICIL S  
-                      INNER JOIN V_BVKTAHSILATMAKBUZDETAY M ON S.ID=M.BVKSICILID WHERE  S.MUKELLEFTIPI=1 AND  S.TCKIMLIKNO =" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentLong(TCKIMLIKNO));
+                      INNER JOIN V_BVKTAHSILATMAKBUZDETAY M ON S.ID=M.BVKSICILID WHERE  S.MUKELLEFTIPI=1 AND  S.TCKIMLIKNO =" + SqlVtIslem.SqlKolonEkle(TCKIMLIKNO);
                     // Every matching receipt row is read into memory before the loop starts.
                     DataTable dt = VtIslem.ExecuteReader(sSql);
                     // The array is sized to the row count, so zero rows give an empty array rather
@@ -115,7 +115,6 @@ namespace TelriVio.CIslem
                             sVERGIADI = " ";
                         if (nMAKBUZNO < 0)
                             nMAKBUZNO = 0;
-                        taksitPlanBilgisiType taksitplanbilgisi = new taksitPlanBilgisiType();
                         durum++;
                     }
                     // Reaching here with the index still 0 means no receipts matched. That gives
@@ -149,7 +148,7 @@ namespace TelriVio.CIslem
             kent.hataKodu = 0;
             long TCKIMLIKNO = ObjeDonustur.KentLong(sorgukriteri.tcKimlikNo);
             yapilandirmaBasvuruSorgulamaCType yapilandirmaBasvuruSorgulamaCType = new yapilandirmaBasvuruSorgulamaCType();
-            tahsilatBilgisiType[] taksitPlanBilgisiList = new tahsilatBilgisiType[1];
+            tahsilatBilgisiType[] tahsilatBilgisiList = new tahsilatBilgisiType[1];
             islemSonucType sonuc = new islemSonucType();
             Sonuc sonuc1 = new Sonuc();
             if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
@@ -189,11 +188,11 @@ namespace TelriVio.CIslem
                     String sSql = @"SELECT M.SICILKODU,M.SICILADI||' '|| M.SICILSOYADI ADSOYADI,M.MAKBUZTARIHI,M.MAKBUZSERI,
                          M.MAKBUZNO,M.TOPLAM,M.GECIKME,M.SONUCTOPLAM ,M.ACIKLAMA,M.YILI||'/'|| M.TAKSITNO YILDONEM,M.BOLUMTIPI,M.VERGIADI
                       FROM  BVKSICIL S  
-                      INNER JOIN V_BVKTAHSILATMAKBUZDETAY M ON S.ID=M.BVKSICILID WHERE  S.MUKELLEFTIPI=1 AND  S.TCKIMLIKNO =" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentLong(TCKIMLIKNO));
+                      INNER JOIN V_BVKTAHSILATMAKBUZDETAY M ON S.ID=M.BVKSICILID WHERE  S.MUKELLEFTIPI=1 AND  S.TCKIMLIKNO =" + SqlVtIslem.SqlKolonEkle(TCKIMLIKNO);
                     DataTable dt = VtIslem.ExecuteReader(sSql);
                     // There is one slot for each row. The slot index is the loop counter, so the
                     // order of rows from the reader is kept.
-                    taksitPlanBilgisiList = new tahsilatBilgisiType[dt.Rows.Count]; int durum = 0;
+                    tahsilatBilgisiList = new tahsilatBilgisiType[dt.Rows.Count]; int durum = 0;
                     while (durum < dt.Rows.Count)
                     {
                         long nSICILKODU = ObjeDonustur.KentLong(dt.Rows[durum]["SICILKODU"]);
@@ -220,25 +219,25 @@ namespace TelriVio.CIslem
                         // The registry and receipt numbers are sent as strings, after negative
                         // values have been clamped to 0. For example, a registry code of -1
                         // becomes "0".
-                        tahsilatBilgisiType taksitplanbilgisi = new tahsilatBilgisiType();
-                        taksitplanbilgisi.sicilNo = nSICILKODU.ToString();
-                        taksitplanbilgisi.adSoyadUnvan = sADSOYADI;
+                        tahsilatBilgisiType tahsilatbilgisi = new tahsilatBilgisiType();
+                        tahsilatbilgisi.sicilNo = nSICILKODU.ToString();
+                        tahsilatbilgisi.adSoyadUnvan = sADSOYADI;
                         // dMAKBUZTARIHI was already defaulted when null, so this conversion always
                         // receives a value.
-                        taksitplanbilgisi.tahsilatTarihi = Convert.ToDateTime(dMAKBUZTARIHI);
-                        taksitplanbilgisi.tahakkukAdi = sVERGIADI;
-                        taksitplanbilgisi.tahsilatNo = nMAKBUZNO.ToString();
-                        taksitplanbilgisi.makbuzBilgisi = sMAKBUZSERI;
-                        taksitplanbilgisi.yilDonem = sYILDONEM;
+                        tahsilatbilgisi.tahsilatTarihi = Convert.ToDateTime(dMAKBUZTARIHI);
+                        tahsilatbilgisi.tahakkukAdi = sVERGIADI;
+                        tahsilatbilgisi.tahsilatNo = nMAKBUZNO.ToString();
+                        tahsilatbilgisi.makbuzBilgisi = sMAKBUZSERI;
+                        tahsilatbilgisi.yilDonem = sYILDONEM;
                         // TOPLAM fills the accrued amount, GECIKME the late-payment surcharge and
                         // SONUCTOPLAM, the two together, the collected amount.
-                        taksitplanbilgisi.tahakkukTutar = dTOPLAM;
-                        taksitplanbilgisi.gecikmeZammi = dGECIKME;
-                        taksitplanbilgisi.tahsilatTutar = dSONUCTOPLAM;
-                        taksitplanbilgisi.aciklama = sACIKLAMA;
+                        tahsilatbilgisi.tahakkukTutar = dTOPLAM;
+                        tahsilatbilgisi.gecikmeZammi = dGECIKME;
+                        tahsilatbilgisi.tahsilatTutar = dSONUCTOPLAM;
+                        tahsilatbilgisi.aciklama = sACIKLAMA;
                         // The slot must be filled before the index is incremented, or every entry
                         // would shift by one.
-                        taksitPlanBilgisiList[durum] = taksitplanbilgisi;
+                        tahsilatBilgisiList[durum] = tahsilatbilgisi;
                         durum++;
                     }
                     // With no rows the array stays empty and code 3 is reported.
@@ -254,7 +253,7 @@ namespace TelriVio.CIslem
                 yapilandirmaBasvuruSorgulamaCType.belediyeKodu = sorgukriteri.belediyeKodu;
                 yapilandirmaBasvuruSorgulamaCType.sonucKodu = sonuc.sonucKodu;
                 yapilandirmaBasvuruSorgulamaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
-                if (kent.hataKodu == 0) yapilandirmaBasvuruSorgulamaCType.tahsilatListesi = taksitPlanBilgisiList;
+                if (kent.hataKodu == 0) yapilandirmaBasvuruSorgulamaCType.tahsilatListesi = tahsilatBilgisiList;
                 return yapilandirmaBasvuruSorgulamaCType;
             }
         }
@@ -268,7 +267,7 @@ namespace TelriVio.CIslem
             kent.hataKodu = 0;
             long TCKIMLIKNO = ObjeDonustur.KentLong(sorgukriteri.tcKimlikNo);
             yapilandirmaTurSorgulaCType yapilandirmaTurSorgulaCType = new yapilandirmaTurSorgulaCType();
-            tahsilatBilgisiType[] taksitPlanBilgisiList = new tahsilatBilgisiType[1];
+            tahsilatBilgisiType[] tahsilatBilgisiList = new tahsilatBilgisiType[1];
             islemSonucType sonuc = new islemSonucType();
             Sonuc sonuc1 = new Sonuc();
             if (kent.belrerabelediyeKodu != sorgukriteri.belediyeKodu)
@@ -308,11 +307,11 @@ namespace TelriVio.CIslem
                     String sSql = @"SELECT M.SICILKODU,M.SICILADI||' '|| M.SICILSOYADI ADSOYADI,M.MAKBUZTARIHI,M.MAKBUZSERI,
                          M.MAKBUZNO,M.TOPLAM,M.GECIKME,M.SONUCTOPLAM ,M.ACIKLAMA,M.YILI||'/'|| M.TAKSITNO YILDONEM,M.BOLUMTIPI,M.VERGIADI
                       FROM  BVKSICIL S  
-                      INNER JOIN V_BVKTAHSILATMAKBUZDETAY M ON S.ID=M.BVKSICILID WHERE  S.MUKELLEFTIPI=1 AND  S.TCKIMLIKNO =" + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentLong(TCKIMLIKNO));
+                      INNER JOIN V_BVKTAHSILATMAKBUZDETAY M ON S.ID=M.BVKSICILID WHERE  S.MUKELLEFTIPI=1 AND  S.TCKIMLIKNO =" + SqlVtIslem.SqlKolonEkle(TCKIMLIKNO);
                     DataTable dt = VtIslem.ExecuteReader(sSql);
                     // Zero rows give an empty array and later code 3. A database error gives code
                     // 4.
-                    taksitPlanBilgisiList = new tahsilatBilgisiType[dt.Rows.Count]; int durum = 0;
+                    tahsilatBilgisiList = new tahsilatBilgisiType[dt.Rows.Count]; int durum = 0;
                     while (durum < dt.Rows.Count)
                     {
                         long nSICILKODU = ObjeDonustur.KentLong(dt.Rows[durum]["SICILKODU"]);
@@ -338,19 +337,19 @@ namespace TelriVio.CIslem
                             nMAKBUZNO = 0;
                         // Each entry takes the same defaults and field mapping as the application
                         // query.
-                        tahsilatBilgisiType taksitplanbilgisi = new tahsilatBilgisiType();
-                        taksitplanbilgisi.sicilNo = nSICILKODU.ToString();
-                        taksitplanbilgisi.adSoyadUnvan = sADSOYADI;
-                        taksitplanbilgisi.tahsilatTarihi = Convert.ToDateTime(dMAKBUZTARIHI);
-                        taksitplanbilgisi.tahakkukAdi = sVERGIADI;
-                        taksitplanbilgisi.tahsilatNo = nMAKBUZNO.ToString();
-                        taksitplanbilgisi.makbuzBilgisi = sMAKBUZSERI;
-                        taksitplanbilgisi.yilDonem = sYILDONEM;
-                        taksitplanbilgisi.tahakkukTutar = dTOPLAM;
-                        taksitplanbilgisi.gecikmeZammi = dGECIKME;
-                        taksitplanbilgisi.tahsilatTutar = dSONUCTOPLAM;
-                        taksitplanbilgisi.aciklama = sACIKLAMA;
-                        taksitPlanBilgisiList[durum] = taksitplanbilgisi;
+                        tahsilatBilgisiType tahsilatbilgisi = new tahsilatBilgisiType();
+                        tahsilatbilgisi.sicilNo = nSICILKODU.ToString();
+                        tahsilatbilgisi.adSoyadUnvan = sADSOYADI;
+                        tahsilatbilgisi.tahsilatTarihi = Convert.ToDateTime(dMAKBUZTARIHI);
+                        tahsilatbilgisi.tahakkukAdi = sVERGIADI;
+                        tahsilatbilgisi.tahsilatNo = nMAKBUZNO.ToString();
+                        tahsilatbilgisi.makbuzBilgisi = sMAKBUZSERI;
+                        tahsilatbilgisi.yilDonem = sYILDONEM;
+                        tahsilatbilgisi.tahakkukTutar = dTOPLAM;
+                        tahsilatbilgisi.gecikmeZammi = dGECIKME;
+                        tahsilatbilgisi.tahsilatTutar = dSONUCTOPLAM;
+                        tahsilatbilgisi.aciklama = sACIKLAMA;
+                        tahsilatBilgisiList[durum] = tahsilatbilgisi;
                         durum++;
                     }
                     if (durum == 0)
@@ -365,7 +364,7 @@ namespace TelriVio.CIslem
                 yapilandirmaTurSorgulaCType.belediyeKodu = sorgukriteri.belediyeKodu;
                 yapilandirmaTurSorgulaCType.sonucKodu = sonuc.sonucKodu;
                 yapilandirmaTurSorgulaCType.sonucAciklamasi = sonuc.sonucAciklamasi;
-                if (kent.hataKodu == 0) yapilandirmaTurSorgulaCType.tahsilatListesi = taksitPlanBilgisiList;
+                if (kent.hataKodu == 0) yapilandirmaTurSorgulaCType.tahsilatListesi = tahsilatBilgisiList;
                 return yapilandirmaTurSorgulaCType;
             }
         }

@@ -69,7 +69,7 @@ namespace TelriVio.CIslem
             }
 
             DataTable dt = new DataTable();
-            long ID_BVKBEYAN = 0;
+            long ID_BVKSICIL = 0;
             long SICIL_KODU = 0;
             string AD = "";
             string SOYAD = "";
@@ -79,8 +79,6 @@ namespace TelriVio.CIslem
 
             try
             {
-                DorlezaDestek.WS.Vt.VtIslem vt = new DorlezaDestek.WS.Vt.VtIslem();
-
                 #region  1-) SİCİL TCKN Bilgisi Geçerli Mi
                 SQL = "SELECT  S.ID,S.KODU ,S.ADI,S.SOYADI,S.TCKIMLIKNO FROM  BVKSICIL S " +
                       " WHERE  S.TCKIMLIKNO=" + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(tcKimlikNo);
@@ -103,10 +101,9 @@ namespace TelriVio.CIslem
                 if (dt_SicilCheck.Rows.Count > 0)
                 {
                     SICIL_KODU = global::Kent.Common.ObjeDonustur.KentDbLong(dt_SicilCheck.Rows[0]["KODU"]);
-                    ID_BVKBEYAN = global::Kent.Common.ObjeDonustur.KentDbLong(dt_SicilCheck.Rows[0]["ID"]);
+                    ID_BVKSICIL = global::Kent.Common.ObjeDonustur.KentDbLong(dt_SicilCheck.Rows[0]["ID"]);
                     AD = global::Kent.Common.ObjeDonustur.KentDbString(dt_SicilCheck.Rows[0]["ADI"]);
                     SOYAD = global::Kent.Common.ObjeDonustur.KentDbString(dt_SicilCheck.Rows[0]["SOYADI"]);
-                    AD = global::Kent.Common.ObjeDonustur.KentDbString(dt_SicilCheck.Rows[0]["ADI"]);
                 #endregion
 
                     #region 2-) kullanıcının emlak beyanında borcu var mı - eğer borcu varsa belge üretilmesin
@@ -196,8 +193,8 @@ namespace TelriVio.CIslem
 
                     // Barcode is "BL_01", the configured municipality code, then the first 13 tick
                     // digits padded to 13.
-                    string barkod = "BL_01" + belrerabelediyeKodu + global::Kent.Common.ObjeDonustur.KentString(tarihDetay).PadLeft(13, '0');
-                    string QRCODE = "barkodlubelgedogrulama://barkod:" + barkod + ";tckn:" + global::Kent.Common.ObjeDonustur.KentString(tcKimlikNo);
+                    string barkod = "BL_01" + belrerabelediyeKodu + tarihDetay.PadLeft(13, '0');
+                    string QRCODE = "barkodlubelgedogrulama://barkod:" + barkod + ";tckn:" + tcKimlikNo;
                     DateTime? TARIH = global::Kent.Common.ObjeDonustur.KentDate(DateTime.Now);
                     dt.Rows[0]["QR_CODE"] = QRCODE;
                     dt.Rows[0]["BARKOD"] = barkod;
@@ -207,10 +204,8 @@ namespace TelriVio.CIslem
                     FastReport.Utils.Config.WebMode = true;
                     string pathForm = global::Kent.Common.ObjeDonustur.KentString(System.Configuration.ConfigurationSettings.AppSettings["EMobilFormPath"]);
                     string pathOutFolder = global::Kent.Common.ObjeDonustur.KentString(System.Configuration.ConfigurationSettings.AppSettings["EMobilOutputPath"]);
-                    string outputFileName = " ";
-                    string reportName = "";
-                    reportName = pathForm + "EmlakRayic.frx";
-                    outputFileName = "EmlakRayic" + global::Kent.Common.ObjeDonustur.KentString(SICIL_KODU) + "_" + global::Kent.Common.ObjeDonustur.KentString(tcKimlikNo) + "_" + global::Kent.Common.ObjeDonustur.KentString(tarihDetay) + ".pdf";
+                    string reportName = pathForm + "EmlakRayic.frx";
+                    string outputFileName = "EmlakRayic" + global::Kent.Common.ObjeDonustur.KentString(SICIL_KODU) + "_" + tcKimlikNo + "_" + tarihDetay + ".pdf";
                     string outputPath = pathOutFolder + outputFileName;
 
                     FastReport.Export.Pdf.PDFExport pdfExport = new FastReport.Export.Pdf.PDFExport();
@@ -281,25 +276,24 @@ namespace TelriVio.CIslem
 
                     System.Threading.Monitor.Enter(rayicKilidi, ref kilitAlindi);
                     SQL = " SELECT  Max(ID)  FROM  EMOBEMLAKRAYIC ";
-                    ID = 0;
                     // The new ID is MAX(ID)+1 read before the insert; an empty table gives 0 here
                     // when KentLong maps null to 0, so the first row gets ID 1.
                     ID = global::Kent.Common.ObjeDonustur.KentLong(DorlezaDestek.WS.Vt.VtIslem.ExecuteScalar(SQL)); ID = ID + 1;
                     SQL = " INSERT INTO EMOBEMLAKRAYIC(ID, BARKOD, BVKSICILID,KODU, TCNO, AD, SOYAD, TARIH, SAAT )" +
                               " VALUES ( " + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(ID) +
                               "," + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(barkod) +
-                              "," + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(ID_BVKBEYAN) +
+                              "," + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(ID_BVKSICIL) +
                               "," + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(SICIL_KODU) +
                               "," + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(tcKimlikNo) +
                               ", " + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(AD) +
                               ", " + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(SOYAD) +
-                              ", " + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(global::Kent.Common.ObjeDonustur.KentDate(TARIH)) +
+                              ", " + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(TARIH) +
                               ", to_Char( sysdate, 'HH24MI')  ) ";
 
                     DorlezaDestek.WS.Vt.VtIslem.ExecuteNonQuery(SQL);
 
                     // Writes the same date and time again that the insert has just set.
-                    SQL = "UPDATE EMOBEMLAKRAYIC  SET TARIH = " + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(global::Kent.Common.ObjeDonustur.KentDate(TARIH)) +
+                    SQL = "UPDATE EMOBEMLAKRAYIC  SET TARIH = " + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(TARIH) +
                            " , SAAT = to_Char( sysdate, 'HH24MI')  WHERE ID = " + DorlezaDestek.Lib.Vt.SqlVtIslem.SqlKolonEkle(ID);
                     DorlezaDestek.WS.Vt.VtIslem.ExecuteNonQuery(SQL);
 
