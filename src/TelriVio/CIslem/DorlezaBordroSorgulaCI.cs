@@ -106,8 +106,7 @@ namespace TelriVio.CIslem
 
                     DataTable dt = VtIslem.ExecuteReader(strSql);
 
-                    int cnt;
-                    cnt = ObjeDonustur.KentInt(dt.Rows.Count);
+                    int cnt = dt.Rows.Count;
                     // The array is sized to the row count before filling. An empty result gives a
                     // zero-length array rather than null.
                     cVeri.detayListesi = new detailType[cnt];
@@ -277,11 +276,11 @@ namespace TelriVio.CIslem
             DataTable dtValue = new DataTable();
             DataTable dtV = null;
             int personelTip = 0;
-            long uavtBrimSicilId = 0;
+            long birimSicilId = 0;
             long personelKodu = 0;
-            int AYLIKDONEM = 0;
-            int BORDROTIPI = 0;
-            int BORDROKODU = 0;
+            int yil = 0;
+            int donemNo = 0;
+            int bordroKodu = 0;
 
             // These four totals hold enforcement and alimony amounts. They are reset in every
             // branch before the summing loop.
@@ -296,8 +295,6 @@ namespace TelriVio.CIslem
 
             try
             {
-                VtIslem VtIslem = new VtIslem();
-
                 // The citizen ID is looked up in V_PER_SICIL. Only the first row's ISCIMEMUR and
                 // KURUMSICILNO are used.
                 strVt = " SELECT    ISCIMEMUR, KURUMSICILNO"
@@ -325,9 +322,6 @@ namespace TelriVio.CIslem
                     //İşçi Maaş
                     if (personelTip == 1)
                     {
-                        // tabloAdi is set but never read. The data source is always registered as
-                        // "MAASTABLE".
-                        string tabloAdi = "BordroIsci";
 
 
                         //Maaş Özeti
@@ -388,13 +382,12 @@ namespace TelriVio.CIslem
                         
                         // The unit record id keys every line-item query below. It also becomes
                         // MAASID in EMOB_PERSONELMAAS and the last 12 digits of the barcode.
-                        uavtBrimSicilId = ObjeDonustur.KentInt(dtValue.Rows[0]["PER_ISCIBIRIMSICILID"]);
-                        // The names and contents do not match: AYLIKDONEM receives the year,
-                        // BORDROTIPI the period number, and BORDROKODU the payroll code. The PDF
-                        // file name uses them in that order.
-                        AYLIKDONEM = ObjeDonustur.KentInt(dtValue.Rows[0]["YILI"]);
-                        BORDROTIPI = ObjeDonustur.KentInt(dtValue.Rows[0]["DONEM"]);
-                        BORDROKODU = ObjeDonustur.KentInt(dtValue.Rows[0]["BORDROKODU"]);
+                        birimSicilId = ObjeDonustur.KentInt(dtValue.Rows[0]["PER_ISCIBIRIMSICILID"]);
+                        // The PDF file name uses the year, the period number and the payroll code,
+                        // in that order.
+                        yil = ObjeDonustur.KentInt(dtValue.Rows[0]["YILI"]);
+                        donemNo = ObjeDonustur.KentInt(dtValue.Rows[0]["DONEM"]);
+                        bordroKodu = ObjeDonustur.KentInt(dtValue.Rows[0]["BORDROKODU"]);
 
 
                         // Allowance lines. Only approved puantaj rows (ONAY = 1) with a positive
@@ -407,7 +400,7 @@ namespace TelriVio.CIslem
 						                    "  AND T.PER_YARDIMID = YR.ID\r\n" +
 						                    "  AND PY.PER_YARDIMID =  YR.ID  \r\n" +
 						                    "  AND py.ONAY = 1 \r\n" +                            
-                                            "  AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+                                            "  AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         // yKod is pre-incremented, so the first kept row fills slot 1. Row order
                         // follows the query, which has no ORDER BY.
@@ -433,7 +426,7 @@ namespace TelriVio.CIslem
 						                                    AND  T.PER_MESAIID > 0 AND T.TUTAR > 0
 						                                    AND T.PER_MESAIID = YR.ID
 						                                    AND PY.PER_MESAIID =  YR.ID  
-                                                            AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+                                                            AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr2 in dtV.Rows)
@@ -455,7 +448,7 @@ namespace TelriVio.CIslem
 						                                    AND T.PER_KESINTIID = YR.ID
 						                                    AND PY.PER_KESINTIID =  YR.ID 
 						                                    AND PY.ONAY = 1  
-						                                    AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                                    AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr3 in dtV.Rows)
@@ -478,7 +471,7 @@ namespace TelriVio.CIslem
 						                                       AND T.PER_SENDIKAID = YR.ID
 						                                       AND PY.PER_SENDIKAID =  YR.ID  
 						                                       AND PY.ONAY = 1
-						                                       AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                                       AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr4 in dtV.Rows)
@@ -500,7 +493,7 @@ namespace TelriVio.CIslem
 						                        AND T.PER_BESID = YR.ID
 						                        AND PY.PER_BESID =  YR.ID  
 						                        AND PY.ONAY = 1
-						                        AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
 
 
@@ -522,7 +515,7 @@ namespace TelriVio.CIslem
 						                       AND  T.PER_INDIRIMID > 0 AND T.TUTAR > 0
 						                       AND T.PER_INDIRIMID = YR.ID
 						                       AND PY.PER_INDIRIMID =  YR.ID  
-						                       AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                       AND T.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr6 in dtV.Rows)
@@ -551,7 +544,7 @@ namespace TelriVio.CIslem
 						                and AA.PER_ICRAID = bb.Per_SicilIcraId
 						                and aa.PER_ICRAID = CC.Id
 						                and BB.PER_SICILICRAID = CC.Id
-						                and  AA.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                and  AA.PER_ISCIBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         // No space is added before GROUP BY. It relies on the line break that ends
                         // the verbatim string above.
                         strVt = strVt + "GROUP BY  CC.ICRATIPI ORDER BY cc.ICRATIPI ";
@@ -606,7 +599,6 @@ namespace TelriVio.CIslem
                         // This is the civil servant branch. The summary joins in PER_MemurTahakkuk
                         // (MT) as well, and many puantaj columns are renamed to ...PUANI so that
                         // they do not clash with the MT amount columns of the same name.
-                        string tabloAdi = "BordroMemur";
 
                         // The title lookup here passes PS.PER_SICILID to FN_PER_SICILSONUNVAN,
                         // while the other branches pass PS.UNVANKODU.
@@ -671,10 +663,10 @@ namespace TelriVio.CIslem
                         // The column names differ per branch (PER_MEMURBIRIMSICILID here), but the
                         // same shared variables are filled, so the code after the branches does
                         // not depend on which branch ran.
-                        uavtBrimSicilId = ObjeDonustur.KentInt(dtValue.Rows[0]["PER_MEMURBIRIMSICILID"]);
-                        AYLIKDONEM = ObjeDonustur.KentInt(dtValue.Rows[0]["YILI"]);
-                        BORDROTIPI = ObjeDonustur.KentInt(dtValue.Rows[0]["DONEM"]);
-                        BORDROKODU = ObjeDonustur.KentInt(dtValue.Rows[0]["BORDROKODU"]);
+                        birimSicilId = ObjeDonustur.KentInt(dtValue.Rows[0]["PER_MEMURBIRIMSICILID"]);
+                        yil = ObjeDonustur.KentInt(dtValue.Rows[0]["YILI"]);
+                        donemNo = ObjeDonustur.KentInt(dtValue.Rows[0]["DONEM"]);
+                        bordroKodu = ObjeDonustur.KentInt(dtValue.Rows[0]["BORDROKODU"]);
 
                         // This branch reads no overtime lines, so every mesai slot keeps its ""
                         // and 0 values.
@@ -684,7 +676,7 @@ namespace TelriVio.CIslem
 						                       "  AND T.PER_YARDIMID = YR.ID\r\n" +
 						                       "  AND PY.PER_YARDIMID =  YR.ID  \r\n" +
 						                       "  AND py.ONAY = 1 \r\n" +
-                                                "  AND T.PER_MEMURBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+                                                "  AND T.PER_MEMURBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         int yKod = 0;
                         foreach (DataRow dr1 in dtV.Rows)
@@ -705,7 +697,7 @@ namespace TelriVio.CIslem
 						                        AND T.PER_KESINTIID = YR.ID
 						                        AND PY.PER_KESINTIID =  YR.ID 
 						                        AND PY.ONAY = 1  
-						                        AND T.PER_MEMURBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_MEMURBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr3 in dtV.Rows)
@@ -726,7 +718,7 @@ namespace TelriVio.CIslem
 						                        AND T.PER_SENDIKAID = YR.ID
 						                        AND PY.PER_SENDIKAID =  YR.ID  
 						                        AND PY.ONAY = 1
-						                        AND T.PER_MEMURBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_MEMURBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr4 in dtV.Rows)
@@ -746,7 +738,7 @@ namespace TelriVio.CIslem
 						                        AND T.PER_BESID = YR.ID
 						                        AND PY.PER_BESID =  YR.ID  
 						                        AND PY.ONAY = 1
-						                        AND T.PER_MEMURBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_MEMURBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr5 in dtV.Rows)
@@ -766,7 +758,7 @@ namespace TelriVio.CIslem
 						                        AND  T.PER_INDIRIMID > 0 AND T.TUTAR > 0
 						                        AND T.PER_INDIRIMID = YR.ID
 						                        AND PY.PER_INDIRIMID =  YR.ID  
-						                        AND T.PER_MEMURBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_MEMURBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
 
                         yKod = 0;
@@ -794,7 +786,7 @@ namespace TelriVio.CIslem
 						                and AA.PER_ICRAID = bb.Per_SicilIcraId
 						                and aa.PER_ICRAID = CC.Id
 						                and BB.PER_SICILICRAID = CC.Id
-						                and  AA.PER_MEMURBIRIMSICILID  =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                and  AA.PER_MEMURBIRIMSICILID  =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         strVt = strVt + "GROUP BY  CC.ICRATIPI ORDER BY cc.ICRATIPI ";
 
                         dtV = VtIslem.ExecuteReader(strVt);
@@ -836,7 +828,6 @@ namespace TelriVio.CIslem
                     {
                         // This is the contract staff branch. It has the same shape as the worker
                         // branch, plus EKODENEKTUTARI and EKODENEKPUANI for the template.
-                        string tabloAdi = "BordroSoz";
                         strVt =
                         " SELECT    PS.BVKSICILID ,  WT.PER_SOZ_BIRIMSICILID,   WT.YILI, WT.DONEM,  WT.BORDROKODU , WT.BORDROADI, WT.BIRIMKODU, BR.ADI AS BIRIMADI, YD.BSLTARIHI,   YD.BTSTARIHI,  \r\n" +
                         "                            WT.NORMALCALISMATUTARI,   WT.HAFTATATILTUTARI,   WT.RESMITATILTUTARI,   WT.YILLIKIZINTUTARI, WT.IKRAMIYETUTARI,\r\n" +
@@ -880,10 +871,10 @@ namespace TelriVio.CIslem
                             cVeri.sonucAciklamasi = dSonuc.sonucAciklamasi;
                             return cVeri;
                         }
-                        uavtBrimSicilId = ObjeDonustur.KentInt(dtValue.Rows[0]["PER_SOZ_BIRIMSICILID"]);
-                       AYLIKDONEM = ObjeDonustur.KentInt(dtValue.Rows[0]["YILI"]);
-                        BORDROTIPI = ObjeDonustur.KentInt(dtValue.Rows[0]["DONEM"]);
-                        BORDROKODU = ObjeDonustur.KentInt(dtValue.Rows[0]["BORDROKODU"]);
+                        birimSicilId = ObjeDonustur.KentInt(dtValue.Rows[0]["PER_SOZ_BIRIMSICILID"]);
+                       yil = ObjeDonustur.KentInt(dtValue.Rows[0]["YILI"]);
+                        donemNo = ObjeDonustur.KentInt(dtValue.Rows[0]["DONEM"]);
+                        bordroKodu = ObjeDonustur.KentInt(dtValue.Rows[0]["BORDROKODU"]);
 
 
                          strVt = "Select  YR.ID ,  YR.ADI  ,  PY.DEGER ,  T.TUTAR  From   PER_SOZ_TAHAKKUKYARDIM T  , PER_SOZ_PUANTAJYARDIM PY, PER_YARDIM YR     \r\n" +
@@ -893,7 +884,7 @@ namespace TelriVio.CIslem
 						                    "  AND T.PER_YARDIMID = YR.ID\r\n" +
 						                    "  AND PY.PER_YARDIMID =  YR.ID  \r\n" +
 						                    "  AND py.ONAY = 1 \r\n" +
-                                            "  AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+                                            "  AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         int yKod = 0;
                         foreach (DataRow dr1 in dtV.Rows)
@@ -913,7 +904,7 @@ namespace TelriVio.CIslem
 						                                    AND  T.PER_MESAIID > 0 AND T.TUTAR > 0
 						                                    AND T.PER_MESAIID = YR.ID
 						                                    AND PY.PER_MESAIID =  YR.ID  
-                                                            AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+                                                            AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr2 in dtV.Rows)
@@ -934,7 +925,7 @@ namespace TelriVio.CIslem
 						                        AND T.PER_KESINTIID = YR.ID
 						                        AND PY.PER_KESINTIID =  YR.ID 
 						                        AND PY.ONAY = 1  
-						                        AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         // The same query is run twice, and only the second result is used.
                         dtV = VtIslem.ExecuteReader(strVt);
                         dtV = VtIslem.ExecuteReader(strVt);
@@ -957,7 +948,7 @@ namespace TelriVio.CIslem
 						                        AND T.PER_SENDIKAID = YR.ID
 						                        AND PY.PER_SENDIKAID =  YR.ID  
 						                        AND PY.ONAY = 1
-						                        AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr4 in dtV.Rows)
@@ -977,7 +968,7 @@ namespace TelriVio.CIslem
 						                        AND T.PER_BESID = YR.ID
 						                        AND PY.PER_BESID =  YR.ID  
 						                        AND PY.ONAY = 1
-						                        AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr5 in dtV.Rows)
@@ -997,7 +988,7 @@ namespace TelriVio.CIslem
 						                        AND  T.PER_INDIRIMID > 0 AND T.TUTAR > 0
 						                        AND T.PER_INDIRIMID = YR.ID
 						                        AND PY.PER_INDIRIMID =  YR.ID  
-						                        AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_SOZ_BIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
 
                         yKod = 0;
@@ -1023,7 +1014,7 @@ namespace TelriVio.CIslem
 						                and AA.PER_ICRAID = bb.Per_SicilIcraId
 						                and aa.PER_ICRAID = CC.Id
 						                and BB.PER_SICILICRAID = CC.Id
-						                and  AA.PER_SOZ_BIRIMSICILID  =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                and  AA.PER_SOZ_BIRIMSICILID  =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         strVt = strVt + "GROUP BY  CC.ICRATIPI ORDER BY cc.ICRATIPI ";
 
                         dtV = VtIslem.ExecuteReader(strVt);
@@ -1065,7 +1056,6 @@ namespace TelriVio.CIslem
 
                         // The BordroTas branch. MALISORUMLULUK is selected as a constant 0, so the
                         // template always receives that column with the value 0.
-                        string tabloAdi = "BordroTas";
                         //Maaş Özeti
                         strVt = @"SELECT PS.BVKSICILID,  WT.PER_TASBIRIMSICILID,    WT.YILI, WT.DONEM,  WT.BORDROKODU , WT.BORDROADI, WT.BIRIMKODU, BR.ADI AS BIRIMADI, YD.BSLTARIHI,   YD.BTSTARIHI,  
                             WT.NORMALCALISMATUTARI,   WT.HAFTATATILTUTARI,   WT.RESMITATILTUTARI,   WT.YILLIKIZINTUTARI, WT.IKRAMIYETUTARI,
@@ -1112,10 +1102,10 @@ namespace TelriVio.CIslem
                         }
                         // The id is read with KentLong in this branch and with KentInt in the
                         // others. Either way it ends up in the long variable.
-                        uavtBrimSicilId = ObjeDonustur.KentLong(dtValue.Rows[0]["PER_TASBIRIMSICILID"]);
-                        AYLIKDONEM = ObjeDonustur.KentInt(dtValue.Rows[0]["YILI"]);
-                        BORDROTIPI = ObjeDonustur.KentInt(dtValue.Rows[0]["DONEM"]);
-                        BORDROKODU = ObjeDonustur.KentInt(dtValue.Rows[0]["BORDROKODU"]);
+                        birimSicilId = ObjeDonustur.KentLong(dtValue.Rows[0]["PER_TASBIRIMSICILID"]);
+                        yil = ObjeDonustur.KentInt(dtValue.Rows[0]["YILI"]);
+                        donemNo = ObjeDonustur.KentInt(dtValue.Rows[0]["DONEM"]);
+                        bordroKodu = ObjeDonustur.KentInt(dtValue.Rows[0]["BORDROKODU"]);
 
                         strVt = "Select  PY.PER_TASBIRIMSICILID, YR.ID ,  YR.ADI  ,  PY.DEGER ,  T.TUTAR  From   PER_TASTAHAKKUKYARDIM T  , PER_TASPUANTAJYARDIM PY, PER_YARDIM YR     \r\n" +
 
@@ -1124,7 +1114,7 @@ namespace TelriVio.CIslem
 						                    "  AND T.PER_YARDIMID = YR.ID\r\n" +
 						                    "  AND PY.PER_YARDIMID =  YR.ID  \r\n" +
 						                    "  AND py.ONAY = 1 \r\n" +
-                                            "  AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+                                            "  AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         int yKod = 0;
                         foreach (DataRow dr1 in dtV.Rows)
@@ -1144,7 +1134,7 @@ namespace TelriVio.CIslem
 						                                    AND  T.PER_MESAIID > 0 AND T.TUTAR > 0
 						                                    AND T.PER_MESAIID = YR.ID
 						                                    AND PY.PER_MESAIID =  YR.ID  
-                                                            AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+                                                            AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr2 in dtV.Rows)
@@ -1165,7 +1155,7 @@ namespace TelriVio.CIslem
 						                        AND T.PER_KESINTIID = YR.ID
 						                        AND PY.PER_KESINTIID =  YR.ID 
 						                        AND PY.ONAY = 1  
-						                        AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr3 in dtV.Rows)
@@ -1186,7 +1176,7 @@ namespace TelriVio.CIslem
 						                        AND T.PER_SENDIKAID = YR.ID
 						                        AND PY.PER_SENDIKAID =  YR.ID  
 						                        AND PY.ONAY = 1
-						                        AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr4 in dtV.Rows)
@@ -1206,7 +1196,7 @@ namespace TelriVio.CIslem
 						                        AND T.PER_BESID = YR.ID
 						                        AND PY.PER_BESID =  YR.ID  
 						                        AND PY.ONAY = 1
-						                        AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
                         yKod = 0;
                         foreach (DataRow dr5 in dtV.Rows)
@@ -1226,7 +1216,7 @@ namespace TelriVio.CIslem
 						                        AND  T.PER_INDIRIMID > 0 AND T.TUTAR > 0
 						                        AND T.PER_INDIRIMID = YR.ID
 						                        AND PY.PER_INDIRIMID =  YR.ID  
-						                        AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                        AND T.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         dtV = VtIslem.ExecuteReader(strVt);
 
                         yKod = 0;
@@ -1253,7 +1243,7 @@ namespace TelriVio.CIslem
 						                and AA.PER_ICRAID = bb.Per_SicilIcraId
 						                and aa.PER_ICRAID = CC.Id
 						                and BB.PER_SICILICRAID = CC.Id
-						                and  AA.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+						                and  AA.PER_TASBIRIMSICILID =" + SqlVtIslem.SqlKolonEkle(birimSicilId);
                         strVt = strVt + "GROUP BY  CC.ICRATIPI ORDER BY cc.ICRATIPI ";
 
                         dtV = VtIslem.ExecuteReader(strVt);
@@ -1306,14 +1296,14 @@ namespace TelriVio.CIslem
                     // one-digit staff type, then the unit record id left-padded with zeros to 12
                     // characters. Example: code "K", type 2, id 345 gives "BL_02K2000000000345".
                     // Ids longer than 12 digits are not cut.
-                    string bkod = "BL_02" + kodum + ObjeDonustur.KentString(personelTip) + ObjeDonustur.KentString(uavtBrimSicilId).PadLeft(12, '0');
+                    string bkod = "BL_02" + kodum + ObjeDonustur.KentString(personelTip) + ObjeDonustur.KentString(birimSicilId).PadLeft(12, '0');
 
 
                     // The identity fields come from the summary row, not from the request. The row
                     // was found through KURUMSICILNO, which was itself looked up by the requested
                     // ID.
                     long tcKimlik = ObjeDonustur.KentLong(dtValue.Rows[0]["TCKIMLIKNO"]);
-                    string adSoyad = ObjeDonustur.KentString(dtValue.Rows[0]["ADI"]);
+                    string ad = ObjeDonustur.KentString(dtValue.Rows[0]["ADI"]);
                     string soyad = ObjeDonustur.KentString(dtValue.Rows[0]["SOYADI"]);
 
                     string qrcodelink = "barkodlubelgedogrulama://barkod:" + bkod + ";tckn:" + ObjeDonustur.KentString(tcKimlik);
@@ -1332,7 +1322,7 @@ namespace TelriVio.CIslem
                     // The form path and the output path are joined to file names by plain string
                     // concatenation, so both settings need their trailing separator.
                     string appPath = ObjeDonustur.KentString(ConfigurationSettings.AppSettings["EDevletFormPath"]);
-                    string appotPath = ObjeDonustur.KentString(ConfigurationSettings.AppSettings["EDevletOutputPath"]);
+                    string appOutPath = ObjeDonustur.KentString(ConfigurationSettings.AppSettings["EDevletOutputPath"]);
 
                     
 
@@ -1341,33 +1331,33 @@ namespace TelriVio.CIslem
                     // the same file and overwrite it, and simultaneous requests share that file.
                     // The prefix letter case differs between branches: "ZarfIsci" and "ZarfMemur",
                     // but "Zarfsoz" and "Zarftas".
-                    string mutEkle = " ";
+                    string pdfDosyaAdi = " ";
                     string secPath = "";
                     if (personelTip == 1)
                     {
                         secPath = appPath + "ZarfIsci.frx";
-                        mutEkle = "ZarfIsci" + ObjeDonustur.KentString(personelKodu) + "_" + ObjeDonustur.KentString(AYLIKDONEM) + "_" + ObjeDonustur.KentString(BORDROTIPI) + "_" + ObjeDonustur.KentString(BORDROKODU) + ".pdf";
+                        pdfDosyaAdi = "ZarfIsci" + ObjeDonustur.KentString(personelKodu) + "_" + ObjeDonustur.KentString(yil) + "_" + ObjeDonustur.KentString(donemNo) + "_" + ObjeDonustur.KentString(bordroKodu) + ".pdf";
                     }
 
                     if (personelTip == 2)
                     {
                         secPath = appPath + "ZarfMemur.frx";
-                        mutEkle = "ZarfMemur" + ObjeDonustur.KentString(personelKodu) + "_" + ObjeDonustur.KentString(AYLIKDONEM) + "_" + ObjeDonustur.KentString(BORDROTIPI) + "_" + ObjeDonustur.KentString(BORDROKODU) + ".pdf";
+                        pdfDosyaAdi = "ZarfMemur" + ObjeDonustur.KentString(personelKodu) + "_" + ObjeDonustur.KentString(yil) + "_" + ObjeDonustur.KentString(donemNo) + "_" + ObjeDonustur.KentString(bordroKodu) + ".pdf";
                     }
 
                     if (personelTip == 3)
                     {
                         secPath = appPath + "ZarfSoz.frx";
-                        mutEkle = "Zarfsoz" + ObjeDonustur.KentString(personelKodu) + "_" + ObjeDonustur.KentString(AYLIKDONEM) + "_" + ObjeDonustur.KentString(BORDROTIPI) + "_" + ObjeDonustur.KentString(BORDROKODU) + ".pdf";
+                        pdfDosyaAdi = "Zarfsoz" + ObjeDonustur.KentString(personelKodu) + "_" + ObjeDonustur.KentString(yil) + "_" + ObjeDonustur.KentString(donemNo) + "_" + ObjeDonustur.KentString(bordroKodu) + ".pdf";
                     }
 
                     if (personelTip == 4)
                     {
                         secPath = appPath + "ZarfTas.frx";
-                        mutEkle = "Zarftas" + ObjeDonustur.KentString(personelKodu) + "_" + ObjeDonustur.KentString(AYLIKDONEM) + "_" + ObjeDonustur.KentString(BORDROTIPI) + "_" + ObjeDonustur.KentString(BORDROKODU) + ".pdf";
+                        pdfDosyaAdi = "Zarftas" + ObjeDonustur.KentString(personelKodu) + "_" + ObjeDonustur.KentString(yil) + "_" + ObjeDonustur.KentString(donemNo) + "_" + ObjeDonustur.KentString(bordroKodu) + ".pdf";
                     }
 
-                    string bagla = appotPath + mutEkle;
+                    string pdfYolu = appOutPath + pdfDosyaAdi;
 
                     FastReport.Export.Pdf.PDFExport pdfExport = new FastReport.Export.Pdf.PDFExport();
                     FastReport.Report reportRapor = new FastReport.Report();
@@ -1380,9 +1370,9 @@ namespace TelriVio.CIslem
                     reportRapor.RegisterData(dtValue, "MAASTABLE");
 
 
-                    FastReport.Base childEKDP = reportRapor.FindObject("Data1");
+                    reportRapor.FindObject("Data1");
 
-                    var tempData7 = reportRapor.GetDataSource("MAASTABLE");
+                    reportRapor.GetDataSource("MAASTABLE");
 
                     (reportRapor.GetDataSource("MAASTABLE")).Enabled = true;
 
@@ -1535,7 +1525,7 @@ namespace TelriVio.CIslem
                             // block closes the export before the file is read back.
                             using (pdfExport)
                             {
-                                reportRapor.Export(pdfExport, bagla);
+                                reportRapor.Export(pdfExport, pdfYolu);
                             }
                         }
                         else
@@ -1548,7 +1538,7 @@ namespace TelriVio.CIslem
 
                     // The PDF goes back to the caller as bytes read from disk after the export,
                     // and the same bytes are stored in the BELGE column.
-                    cVeri.belge = System.IO.File.ReadAllBytes(bagla);
+                    cVeri.belge = System.IO.File.ReadAllBytes(pdfYolu);
 
                     // One EMOB_PERSONELMAAS record is kept per staff type and unit record id. A
                     // repeat request reuses that record and refreshes it, rather than adding a new
@@ -1556,7 +1546,7 @@ namespace TelriVio.CIslem
                     System.Threading.Monitor.Enter(personelMaasKilidi, ref kilitAlindi);
                     strVt = " SELECT  ID FROM  EMOB_PERSONELMAAS " +
                             " WHERE PERSONELTIPI = " + SqlVtIslem.SqlKolonEkle(personelTip) +
-                            " AND MAASID = " + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId);
+                            " AND MAASID = " + SqlVtIslem.SqlKolonEkle(birimSicilId);
                     // The id is read through KentInt and then widened to long. A missing record
                     // gives 0, which starts the insert path.
                     long id = ObjeDonustur.KentInt(VtIslem.ExecuteScalar(strVt));
@@ -1573,17 +1563,17 @@ namespace TelriVio.CIslem
                                 @" VALUES ( " + SqlVtIslem.SqlKolonEkle(id) +
                                 "," + SqlVtIslem.SqlKolonEkle(bkod) +
                                 "," + SqlVtIslem.SqlKolonEkle(personelTip) +
-                                "," + SqlVtIslem.SqlKolonEkle(uavtBrimSicilId) +
+                                "," + SqlVtIslem.SqlKolonEkle(birimSicilId) +
                                 "," + SqlVtIslem.SqlKolonEkle(tcKimlik) +
-                                ", " + SqlVtIslem.SqlKolonEkle(adSoyad) +
+                                ", " + SqlVtIslem.SqlKolonEkle(ad) +
                                 ", " + SqlVtIslem.SqlKolonEkle(soyad) +
-                                ", " + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentDate(sorguTarihi)) +
+                                ", " + SqlVtIslem.SqlKolonEkle(sorguTarihi) +
                                 ", to_Char( sysdate, 'HH24MI')  ) ";
                         VtIslem.ExecuteNonQuery(strVt);
                     }
                     // TARIH and SAAT are refreshed for both new and existing records, so they
                     // always show the latest issue time.
-                    strVt = "UPDATE EMOB_PERSONELMAAS  SET TARIH = " + SqlVtIslem.SqlKolonEkle(ObjeDonustur.KentDate(sorguTarihi)) +
+                    strVt = "UPDATE EMOB_PERSONELMAAS  SET TARIH = " + SqlVtIslem.SqlKolonEkle(sorguTarihi) +
                             " , SAAT = to_Char( sysdate, 'HH24MI')  WHERE ID = " + SqlVtIslem.SqlKolonEkle(id);
                     VtIslem.ExecuteNonQuery(strVt);
 
@@ -1619,13 +1609,11 @@ namespace TelriVio.CIslem
         /// <summary>
         /// Returns the published periods for the citizen-facing list. Each entry has a code in the
         /// "MM-YYYY" form, which is what BordroSorgulaIslem expects as donem, and a display name of
-        /// the year, a dash and the Turkish month name. The citizen ID is read from the request but
-        /// does not filter the list.
+        /// the year, a dash and the Turkish month name. The citizen ID in the request does not
+        /// filter the list.
         /// </summary>
         public bordroDonemSorgulaCType bordroDonemSorgula(kisiselSorgulamaGType sorgukriteri)
         {
-            string tcKimlikNo = sorgukriteri.tcKimlikNo;
-
             Kent kentler = new Kent();
             kentler.hataKodu = 0;
 
@@ -1667,8 +1655,6 @@ namespace TelriVio.CIslem
 
             try
             {
-                VtIslem VtIslem = new VtIslem();
-
                 // Period numbers 1 to 12 map to month names. Any other number gives a NULL
                 // DONEMADI. The row source, the deduplication and the newest-first order are the
                 // same as in BordroAyar.
