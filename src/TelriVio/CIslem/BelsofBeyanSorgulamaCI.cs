@@ -143,12 +143,12 @@ namespace TelriVio.CIslem
                         beyanVerenGercekKisiBilgileriType beyanVerenGercekKisiBilgileriType = new beyanVerenGercekKisiBilgileriType();
                         beyanVerenGercekKisiBilgileriType.beyanVerenKisiAdi = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENKISIADI"]);
                         beyanVerenGercekKisiBilgileriType.beyanVerenKisiSoyadi = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENKISISOYADI"]);
-                        telefonBilgisiType telefonBilgisiType2 = new telefonBilgisiType();
-                        telefonBilgisiType2.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONTURU"]);
-                        telefonBilgisiType2.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENULKEKODU"]);
-                        telefonBilgisiType2.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONNO"]);
+                        telefonBilgisiType telefonBilgisi = new telefonBilgisiType();
+                        telefonBilgisi.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONTURU"]);
+                        telefonBilgisi.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENULKEKODU"]);
+                        telefonBilgisi.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONNO"]);
                         beyanVerenGercekKisiBilgileriType.telefonListesi = new telefonBilgisiType[1];
-                        beyanVerenGercekKisiBilgileriType.telefonListesi[0] = telefonBilgisiType2;
+                        beyanVerenGercekKisiBilgileriType.telefonListesi[0] = telefonBilgisi;
                         beyanVerenGercekKisiBilgileriType.ePosta = ObjeDonustur.KentString(tablo.Rows[sayac]["EPOSTA"]);
 
                         if (ObjeDonustur.KentString(tablo.Rows[sayac]["VERENSIFAT"]) == "KENDISI")
@@ -173,12 +173,12 @@ namespace TelriVio.CIslem
                         beyanaKonuKisiBilgileriType.beyanaKonuTuzelKisiUnvan = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTUZELKISIUNVAN"]);
                         beyanaKonuKisiBilgileriType.iletisimAdresBilgisi = ObjeDonustur.KentString(tablo.Rows[sayac]["ILETISIMADRES"]);
 
-                        telefonBilgisiType2 = new telefonBilgisiType();
-                        telefonBilgisiType2.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONTURU"]);
-                        telefonBilgisiType2.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUULKEKODU"]);
-                        telefonBilgisiType2.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONNO"]);
+                        telefonBilgisi = new telefonBilgisiType();
+                        telefonBilgisi.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONTURU"]);
+                        telefonBilgisi.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUULKEKODU"]);
+                        telefonBilgisi.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONNO"]);
                         beyanaKonuKisiBilgileriType.telefonListesi = new telefonBilgisiType[1];
-                        beyanaKonuKisiBilgileriType.telefonListesi[0] = telefonBilgisiType2;
+                        beyanaKonuKisiBilgileriType.telefonListesi[0] = telefonBilgisi;
                         beyanaKonuKisiBilgileriType.iletisimNVIAdresNo = ObjeDonustur.KentString(tablo.Rows[sayac]["MNVIADRESNO"]);
                         beyanaKonuKisiBilgileriType.isYeriAdresBilgisi = ObjeDonustur.KentString(tablo.Rows[sayac]["ISYERIADRES"]);
                         beyanaKonuKisiBilgileriType.isYeriNVIAdresNo = ObjeDonustur.KentString(tablo.Rows[sayac]["ISYERIADRESNO"]);
@@ -274,12 +274,12 @@ namespace TelriVio.CIslem
                         beyanVerenGercekKisiBilgileriType beyanVerenGercekKisiBilgileriType = new beyanVerenGercekKisiBilgileriType();
                         beyanVerenGercekKisiBilgileriType.beyanVerenKisiAdi = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENKISIADI"]);
                         beyanVerenGercekKisiBilgileriType.beyanVerenKisiSoyadi = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENKISISOYADI"]);
-                        telefonBilgisiType telefonBilgisiType2 = new telefonBilgisiType();
-                        telefonBilgisiType2.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONTURU"]);
-                        telefonBilgisiType2.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENULKEKODU"]);
-                        telefonBilgisiType2.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONNO"]);
+                        telefonBilgisiType telefonBilgisi = new telefonBilgisiType();
+                        telefonBilgisi.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONTURU"]);
+                        telefonBilgisi.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENULKEKODU"]);
+                        telefonBilgisi.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONNO"]);
                         beyanVerenGercekKisiBilgileriType.telefonListesi = new telefonBilgisiType[1];
-                        beyanVerenGercekKisiBilgileriType.telefonListesi[0] = telefonBilgisiType2;
+                        beyanVerenGercekKisiBilgileriType.telefonListesi[0] = telefonBilgisi;
                         beyanVerenGercekKisiBilgileriType.ePosta = ObjeDonustur.KentString(tablo.Rows[sayac]["EPOSTA"]);
 
                         if (ObjeDonustur.KentString(tablo.Rows[sayac]["VERENSIFAT"]) == "KENDISI")
@@ -303,12 +303,12 @@ namespace TelriVio.CIslem
                         beyanaKonuKisiBilgileriType.beyanaKonuTuzelKisiVergiDairesi = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTUZELKISIVERGIDAIRESI"]);
                         beyanaKonuKisiBilgileriType.beyanaKonuTuzelKisiUnvan = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTUZELKISIUNVAN"]);
                         beyanaKonuKisiBilgileriType.iletisimAdresBilgisi = ObjeDonustur.KentString(tablo.Rows[sayac]["ILETISIMADRES"]);
-                        telefonBilgisiType2 = new telefonBilgisiType();
-                        telefonBilgisiType2.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONTURU"]);
-                        telefonBilgisiType2.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUULKEKODU"]);
-                        telefonBilgisiType2.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONNO"]);
+                        telefonBilgisi = new telefonBilgisiType();
+                        telefonBilgisi.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONTURU"]);
+                        telefonBilgisi.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUULKEKODU"]);
+                        telefonBilgisi.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONNO"]);
                         beyanaKonuKisiBilgileriType.telefonListesi = new telefonBilgisiType[1];
-                        beyanaKonuKisiBilgileriType.telefonListesi[0] = telefonBilgisiType2;
+                        beyanaKonuKisiBilgileriType.telefonListesi[0] = telefonBilgisi;
                         beyanaKonuKisiBilgileriType.iletisimNVIAdresNo = ObjeDonustur.KentString(tablo.Rows[sayac]["MNVIADRESNO"]);
                         beyanaKonuKisiBilgileriType.isYeriAdresBilgisi = ObjeDonustur.KentString(tablo.Rows[sayac]["ISYERIADRES"]);
                         beyanaKonuKisiBilgileriType.isYeriNVIAdresNo = ObjeDonustur.KentString(tablo.Rows[sayac]["ISYERIADRESNO"]);
@@ -383,12 +383,12 @@ namespace TelriVio.CIslem
                         beyanVerenGercekKisiBilgileriType beyanVerenGercekKisiBilgileriType = new beyanVerenGercekKisiBilgileriType();
                         beyanVerenGercekKisiBilgileriType.beyanVerenKisiAdi = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENKISIADI"]);
                         beyanVerenGercekKisiBilgileriType.beyanVerenKisiSoyadi = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENKISISOYADI"]);
-                        telefonBilgisiType telefonBilgisiType2 = new telefonBilgisiType();
-                        telefonBilgisiType2.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONTURU"]);
-                        telefonBilgisiType2.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENULKEKODU"]);
-                        telefonBilgisiType2.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONNO"]);
+                        telefonBilgisiType telefonBilgisi = new telefonBilgisiType();
+                        telefonBilgisi.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONTURU"]);
+                        telefonBilgisi.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENULKEKODU"]);
+                        telefonBilgisi.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["VERENTELEFONNO"]);
                         beyanVerenGercekKisiBilgileriType.telefonListesi = new telefonBilgisiType[1];
-                        beyanVerenGercekKisiBilgileriType.telefonListesi[0] = telefonBilgisiType2;
+                        beyanVerenGercekKisiBilgileriType.telefonListesi[0] = telefonBilgisi;
                         beyanVerenGercekKisiBilgileriType.ePosta = ObjeDonustur.KentString(tablo.Rows[sayac]["EPOSTA"]);
 
                         if (ObjeDonustur.KentString(tablo.Rows[sayac]["VERENSIFAT"]) == "KENDISI")
@@ -412,12 +412,12 @@ namespace TelriVio.CIslem
                         beyanaKonuKisiBilgileriType.beyanaKonuTuzelKisiVergiDairesi = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTUZELKISIVERGIDAIRESI"]);
                         beyanaKonuKisiBilgileriType.beyanaKonuTuzelKisiUnvan = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTUZELKISIUNVAN"]);
                         beyanaKonuKisiBilgileriType.iletisimAdresBilgisi = ObjeDonustur.KentString(tablo.Rows[sayac]["ILETISIMADRES"]);
-                        telefonBilgisiType2 = new telefonBilgisiType();
-                        telefonBilgisiType2.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONTURU"]);
-                        telefonBilgisiType2.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUULKEKODU"]);
-                        telefonBilgisiType2.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONNO"]);
+                        telefonBilgisi = new telefonBilgisiType();
+                        telefonBilgisi.telefonTuru = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONTURU"]);
+                        telefonBilgisi.ulkeKodu = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUULKEKODU"]);
+                        telefonBilgisi.telefonNo = ObjeDonustur.KentString(tablo.Rows[sayac]["KONUTELEFONNO"]);
                         beyanaKonuKisiBilgileriType.telefonListesi = new telefonBilgisiType[1];
-                        beyanaKonuKisiBilgileriType.telefonListesi[0] = telefonBilgisiType2;
+                        beyanaKonuKisiBilgileriType.telefonListesi[0] = telefonBilgisi;
                         beyanaKonuKisiBilgileriType.iletisimNVIAdresNo = ObjeDonustur.KentString(tablo.Rows[sayac]["MNVIADRESNO"]);
                         beyanaKonuKisiBilgileriType.isYeriAdresBilgisi = ObjeDonustur.KentString(tablo.Rows[sayac]["ISYERIADRES"]);
                         beyanaKonuKisiBilgileriType.isYeriNVIAdresNo = ObjeDonustur.KentString(tablo.Rows[sayac]["ISYERIADRESNO"]);
